@@ -1,0 +1,61 @@
+using UnityEngine;
+ 
+/// <summary>
+/// Singleton overlay kept across scene loads; Load enables the splash around a synchronous level
+/// load.
+/// </summary>
+public class LoadingScreen : MonoBehaviour
+{
+	public Texture2D texture;
+	private static LoadingScreen instance;
+	 
+	 
+	void Awake()
+	{
+		// A second copy, such as one arriving when this scene reloads, destroys itself so only the
+		// first survives.
+		if( instance )
+		{
+			Destroy( gameObject );
+			return;
+		}
+		instance = this;
+		gameObject.AddComponent<GUITexture>().enabled = false;
+		// Position 0.5,0.5 centres the texture in viewport space.
+		guiTexture.texture = texture;
+		transform.position = new Vector3( 0.5f, 0.5f, 0 );
+		DontDestroyOnLoad( this );
+	}
+	 
+	 
+	public static void Load( int index )
+	{
+		// If no insance then doesn't work
+		if( NoInstance() ) return;
+		// Watch out this GUITexture is ours and not Unity's usual one
+		instance.guiTexture.enabled = true;
+		Application.LoadLevel( index );
+		instance.guiTexture.enabled = false;
+	}
+	 
+	 
+	/// <summary>
+	/// This overload skips the NoInstance check.
+	/// </summary>
+	public static void Load( string name )
+	{
+		instance.guiTexture.enabled = true;
+		Application.LoadLevel( name );
+		instance.guiTexture.enabled = false;
+	}
+	 
+	 
+	static bool NoInstance()
+	{
+		if( !instance )
+		{
+			Debug.LogError( "Loading Screen is not existing in scene." );
+		}
+		return !instance;
+	}
+}
