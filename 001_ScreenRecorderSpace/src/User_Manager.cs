@@ -18,7 +18,7 @@ public class User_Manager : MonoBehaviour {
 	public Texture2D[] skins;
 	public int sk;
 	
-	public ArrayList users;
+	public System.Collections.Generic.List<User> users;
 	public int userPos;
 	public int total;
 	
@@ -38,7 +38,7 @@ public class User_Manager : MonoBehaviour {
 	void Start () {
 		av = 0;
 		userPos = 0;
-		users = new ArrayList();
+		users = new System.Collections.Generic.List<User>();
 		total = PlayerPrefs.GetInt("numUsers"); //gets the number of users
 		
 		//creation of the default avatars

@@ -254,7 +254,7 @@ public class CalibrationScreen : UnityEngine.MonoBehaviour
             // also by an absolute margin. Kurio4S uses half the margins of other devices: 5% and
             // 0.025 instead of 10% and 0.05. For example, with min 0.2 on another device, max must
             // be above 0.25.
-            if ((CheckCustomDevice.Kurio == KurioDevices.Kurio4S))
+            if ((CheckCustomDevice.Drarerex == DrarerexDevices.Drarerex4S))
             {
               getMaxNotOk = ((PenVolumeSensor.maxValue > (PenVolumeSensor.minValue + (PenVolumeSensor.minValue * 0.05f))) && !((PenVolumeSensor.maxValue < (PenVolumeSensor.minValue + 0.025f))));
             }

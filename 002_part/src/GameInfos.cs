@@ -36,7 +36,7 @@ public class Point {
 	
 	public Rect inside;
 	
-	public Point(float nx, float ny, bool nv, bool nj) {
+	public Point(float nx, float ny, bool nv = false, bool nj = false) {
         px = nx;
         py = ny;
 		// The hit Rect is 50x50 at 1280x800 and scales with screen size; it is set only by this

@@ -8,7 +8,7 @@ using Boo.Lang;
 /// does not set keep whatever value they already had.
 /// </summary>
 [Serializable]
-public class LanguageStringLoader : MonoBehaviour {
+public class pl : MonoBehaviour {
 	/// <summary>
 	/// Only assigns entries and never reads them, so the order of the assignments does not matter
 	/// except that a later assignment to the same key wins.

@@ -7,7 +7,7 @@ public partial class Learning {
     /// under 5 and the sticker counting quiz otherwise, and game 4 is counting with two sticker
     /// groups. Score and question index are reset at the end, after all setup.
     /// </summary>
-    public override void StartScene(int choosenGame) {
+    public virtual void StartScene(int choosenGame) {
         game = choosenGame;
         
         finishReset();
@@ -637,7 +637,7 @@ public partial class Learning {
     /// <summary>
     /// The tap and recorder events are subscribed on enable.
     /// </summary>
-    public override void OnEnable() {
+    public virtual void OnEnable() {
         FingerGestures.OnFingerTap += FingerGestures_OnFingerTap;
         AudioRecorderAndroidManager.startRecordingFailedEvent += startRecordingFailedEvent;
         AudioRecorderAndroidManager.stopRecordingFailedEvent += stopRecordingFailedEvent;
@@ -649,7 +649,7 @@ public partial class Learning {
     /// would still receive taps and recording callbacks, and the next enable would subscribe the
     /// handlers a second time.
     /// </summary>
-    public override void OnDisable() {
+    public virtual void OnDisable() {
         FingerGestures.OnFingerTap -= FingerGestures_OnFingerTap;
         AudioRecorderAndroidManager.startRecordingFailedEvent -= startRecordingFailedEvent;
         AudioRecorderAndroidManager.stopRecordingFailedEvent -= stopRecordingFailedEvent;

@@ -9,7 +9,7 @@ public partial class Learning : MonoBehaviour
     /// screen y value grows downward: tops of capitals sit near y 220 to 260 and baselines near y
     /// 580 to 615, with x kept roughly between 290 and 750.
     /// </summary>
-    public override void Main()
+    public virtual void Main()
     {
         // Each Point takes x, y, a corner flag and an optional fourth flag. A fourth flag of true
         // starts a new stroke, so no line is drawn from the point before it. Here the crossbar

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class LocaleInitializer : MonoBehaviour {
+public class nl : MonoBehaviour {
  
     /// <summary>
     /// Fills the shared Localization tables with the Dutch text in one pass. Every assignment goes

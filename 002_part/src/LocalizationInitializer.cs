@@ -6,13 +6,13 @@ using UnityEngine;
 /// run finds nothing for it.
 /// </summary>
 [System.Serializable]
-public class LocalizationInitializer : MonoBehaviour
+public class de : MonoBehaviour
 {
 	/// <summary>
 	/// The whole method is plain assignments with no branches or checks. Running it again writes
 	/// the same values over the same keys, so a second call leaves the tables as they were.
 	/// </summary>
-	public override void Main()
+	public virtual void Main()
 	{
 		// Twenty-six uppercase Latin letters in order, so an index of 0 gives "A" and 25 gives
 		// "Z". The sticker table further down is keyed by the lowercase forms, so a letter taken

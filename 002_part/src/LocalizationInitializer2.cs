@@ -10,7 +10,7 @@ using UnityScript.Lang;
 /// only.
 /// </summary>
 [System.Serializable]
-public class LocalizationInitializer2 : MonoBehaviour
+public class el : MonoBehaviour
 {
 	/// <summary>
 	/// Assignments go through the dictionary indexer, not Add. A key that already exists is
@@ -18,7 +18,7 @@ public class LocalizationInitializer2 : MonoBehaviour
 	/// Because this only writes its own keys, entries set earlier by another language and not
 	/// listed here keep their old values.
 	/// </summary>
-	public override void Main()
+	public virtual void Main()
 	{
 		// This replaces the whole array rather than editing it, so the letter set and its order
 		// come entirely from this list. It holds 24 entries, and anything indexing it must stay

@@ -5,7 +5,7 @@ using System;
 /// so running Main again writes the same values into the same keys.
 /// </summary>
 [Serializable]
-public class LocalizationLoader : UnityEngine.MonoBehaviour {
+public class cs : UnityEngine.MonoBehaviour {
 	
 	/// <summary>
 	/// Each statement is a separate write into a shared table, so order only matters where a key is

@@ -5,7 +5,7 @@ using System;
 /// reads those tables must run after it, or it gets missing keys.
 /// </summary>
 [System.Serializable]
-public class LocalizationLoader2 : MonoBehaviour
+public class dk : MonoBehaviour
 {
     /// <summary>
     /// This replaces the alphabet array and sets every key in order. The keys are the lookup

@@ -1,14 +1,14 @@
 using UnityEngine;
 using System;
 [System.Serializable]
-public class LocalizationLoader3 : MonoBehaviour
+public class fi : MonoBehaviour
 {
     /// <summary>
     /// Fills the shared static localization tables with the Finnish texts. Every entry is written
     /// by key, so whichever loader assigns a key last decides the text shown. Another language
     /// loader running afterwards would replace these values.
     /// </summary>
-    public override void Main()
+    public virtual void Main()
     {
         // Replaces the whole alphabet array rather than adding to it. The order is the Finnish
         // sequence: a to z, then å, ä and ö, giving 29 entries. Each entry is also used as a key

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class LocalizationLoader4 : MonoBehaviour
+public class fr : MonoBehaviour
 {
 	/// <summary>
 	/// Fills the shared Localization tables with French texts. Each key is assigned with the

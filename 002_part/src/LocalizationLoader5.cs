@@ -6,9 +6,9 @@ using System;
 /// leaves that lookup unmatched.
 /// </summary>
 [Serializable]
-public class LocalizationLoader5 : UnityEngine.MonoBehaviour
+public class il : UnityEngine.MonoBehaviour
 {
-	public LocalizationLoader5()
+	public il()
 	{
 	}
 

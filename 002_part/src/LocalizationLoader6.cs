@@ -4,13 +4,13 @@
 /// of its own.
 /// </summary>
 [System.Serializable]
-public class LocalizationLoader6 : UnityEngine.MonoBehaviour
+public class it : UnityEngine.MonoBehaviour
 {
 	/// <summary>
 	/// Unity builds MonoBehaviour instances itself, through AddComponent or scene loading. Keep
 	/// this constructor free of Unity API calls, which are not allowed during construction.
 	/// </summary>
-	public LocalizationLoader6() : base()
+	public it() : base()
 	{
 	}
 		/// <summary>

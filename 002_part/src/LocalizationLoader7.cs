@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class LocalizationLoader7 : MonoBehaviour{
+public class ru : MonoBehaviour{
 
 		/// <summary>
 		/// Every assignment here uses the dictionary indexer, which adds a missing key or replaces

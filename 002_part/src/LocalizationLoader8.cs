@@ -6,13 +6,13 @@ using UnityEngine;
 /// through an indexer, so running it again rewrites the same entries instead of adding new ones.
 /// </summary>
 [System.Serializable]
-public class LocalizationLoader8 : MonoBehaviour {
+public class sv : MonoBehaviour {
 /// <summary>
 /// Everything happens in this one method. The alphabet array is replaced first, and the text and
 /// sticker tables are filled after it. Nothing here reads a value back, so the order of the
 /// assignments below does not change the result.
 /// </summary>
-public override void Main ()
+public virtual void Main ()
 {
 	//a-ö alphabet
 	Localization.alphabet = new string[]{

@@ -1,7 +1,7 @@
 using System;
 
 [Serializable]
-public class LocalizationLoader9 : UnityEngine.MonoBehaviour
+public class tr : UnityEngine.MonoBehaviour
 {
 	/// <summary>
 	/// Fills the shared tables with Turkish wording. The alphabet array is replaced outright, but
@@ -9,7 +9,7 @@ public class LocalizationLoader9 : UnityEngine.MonoBehaviour
 	/// earlier value, and a key not set here keeps whatever it held before, so running this again
 	/// gives the same result.
 	/// </summary>
-	public override void Main ()
+	public virtual void Main ()
 	{
 		// The order of this array is the order the letters are presented in. Entries mix
 		// lower-case letters with capitals such as "Ç", "İ" and "Ş", and "i" and "İ" are two

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class LocalizationSetup:MonoBehaviour {	
+public class es:MonoBehaviour {	
 /// <summary>
 /// Fills the shared Localization tables with the Spanish text. Each assignment writes one value
 /// under its key, so a key written twice keeps only its last value.

@@ -6,7 +6,7 @@ using System;
 /// whole app.
 /// </summary>
 [Serializable]
-public class LocalizationSetup2 : MonoBehaviour
+public class no : MonoBehaviour
 {
 
     /// <summary>

@@ -6,7 +6,7 @@ using UnityEngine;
 /// it is read leaves that label without its text.
 /// </summary>
 [System.Serializable]
-public class LocalizationSetup3 : MonoBehaviour
+public class pt : MonoBehaviour
 {
 	/// <summary>
 	/// Sets the alphabet, then assigns every text key and every sticker key. Nothing here reads the

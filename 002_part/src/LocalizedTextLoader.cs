@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class LocalizedTextLoader : MonoBehaviour
+public class en : MonoBehaviour
 {
 		/// <summary>
 		/// Fills the shared tables in Localization with English text. Every entry is a plain
@@ -9,7 +9,7 @@ public class LocalizedTextLoader : MonoBehaviour
 		/// read them. Renaming a key here without renaming it at the reader leaves that reader with
 		/// no matching entry.
 		/// </summary>
-		public override void  Main ()
+		public virtual void  Main ()
 		{
 		// base 
 		Localization.alphabet = new string[]{"A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z"}; 

@@ -200,13 +200,13 @@ public class PenVolumeSensor : UnityEngine.MonoBehaviour
           // Maps min..max to 0..100, clamped, then applies a per-device curve to 0..10. Other
           // Kurio models keep the 0..100 value.
           BelsaRelVolume = NormalizeData(newVolume, minValue, maxValue, 0, 100);
-          if (((CheckCustomDevice.Kurio == KurioDevices.Kurio4S) || (CheckCustomDevice.Kurio == KurioDevices.Kurio7S)))
+          if (((CheckCustomDevice.Drarerex == DrarerexDevices.Drarerex4S) || (CheckCustomDevice.Drarerex == DrarerexDevices.Drarerex7S)))
           {
             BelsaRelVolume = calcPressureKURIO(BelsaRelVolume);
           }
           else
           {
-            if ((CheckCustomDevice.Kurio == KurioDevices.None))
+            if ((CheckCustomDevice.Drarerex == DrarerexDevices.None))
             {
               BelsaRelVolume = calcPressureANDROID(BelsaRelVolume);
             }
@@ -334,7 +334,7 @@ public class PenVolumeSensor : UnityEngine.MonoBehaviour
   {
     float val;
     val = 0;
-    if ((CheckCustomDevice.Kurio == KurioDevices.Kurio4S))
+    if ((CheckCustomDevice.Drarerex == DrarerexDevices.Drarerex4S))
     {
       if (!((BelsaRelVolume > 2)))
       {

@@ -6,36 +6,6 @@ using System.Collections.Generic;
 public partial class Learning : MonoBehaviour {
 
 	/// <summary>
-	/// Stops any running recording first. The sound is loaded from storage only when no clip is
-	/// cached. If loading fails, letteraudio stays null and Play still runs.
-	/// </summary>
-	private IEnumerator playLetter()
-	{
-		if (rec) StartCoroutine(stopRec());
-		
-		string path = null;
-		WWW www = null;
-		if (letteraudio == null){
-			Debug.Log("playLetter - Audio: NULL");
-			// The letter is lowercased before building the file name, so "A" becomes "a-sound.wav"
-			// in persistentDataPath.
-			path = "file:///" + Application.persistentDataPath + "/" + Localization.alphabet[currentLetter].ToLower() + "-sound.wav";
-			www = new WWW(path);
-			yield return www;
-			if (!string.IsNullOrEmpty(www.error)) {
-				letteraudio = null;
-				Debug.Log("Play letter error: " + www.error);
-			} else {
-				letteraudio = www.GetAudioClip(false, false);
-				Debug.Log("Play letter ok");
-			}
-		}
-		
-		audioSource.clip = letteraudio;
-       	audioSource.Play();
-	}
-	
-	/// <summary>
 	/// The index picks which slot gets the texture, from 0 to 13. Any other index loads it and
 	/// drops it. An error is only logged, and the texture is still assigned.
 	/// </summary>

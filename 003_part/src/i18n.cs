@@ -1,3 +1,4 @@
+global using Localization = i18n;
 using UnityEngine;
 using System.Collections.Generic;
 [System.Serializable]
@@ -44,7 +45,9 @@ public class i18n : MonoBehaviour{
 		else if (lang == "dutch" || lang == "nl" || lang == "nl-be") lang = "nl";
 		else if (lang == "czech" || lang == "cs" || lang == "sk" || lang == "slovak") lang = "cs";
 		else if (lang == "polish" || lang == "pl") lang = "pl";
-		else if (lang == "israeli" || lang == "il") lang = "il";
+		else if (lang == "hebrew" || lang == "il") lang = "il";
+		else if (lang == "russian" || lang == "ru") lang = "ru";
+		else if (lang == "turkish" || lang == "tr") lang = "tr";
         else lang = "en";
 		
 		

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// Enabled on a sticker by GameManagerAnim while touches reach it.
+/// </summary>
+public class CheckTouch : MonoBehaviour {
+}

@@ -1,0 +1,2 @@
+// AndroidDevice2's verdict on this device's compatibility.
+public enum ResultType { PerfectDevice, GoodDevice, BadDevice, NonCompatibleDevice }

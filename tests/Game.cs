@@ -1,0 +1,28 @@
+// Shared start for the tests: a fresh data folder, the start's level table, and the start's input.
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public abstract class GameTest : IDisposable
+{
+    protected readonly string Data = Directory.CreateTempSubdirectory("game-test").FullName;
+    protected readonly string Res = Directory.CreateTempSubdirectory("game-res").FullName;
+
+    /// <summary>Starts the game at level 0 as the start does.</summary>
+    protected void Start() { Program.Start(Data, Res); Engine.Run(2); }
+    /// <summary>Starts a clean engine and loads one level through the start's level table.</summary>
+    protected void Load(string level)
+    {
+        Engine.Reset(Data, Res);
+        Levels.Register();
+        Engine.LoadNow(level, false);
+        Engine.Run(2);
+    }
+    protected static void Do(string command) { Program.Command(command); }
+    protected static string Screen() { return string.Join("\n", GUI.LastFrame.Select(d => d.ToString())); }
+    public void Dispose() { try { Directory.Delete(Data, true); Directory.Delete(Res, true); } catch (IOException) { } }
+}
