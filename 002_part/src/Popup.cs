@@ -209,7 +209,7 @@ public class Popup : MonoBehaviour
 			GoogleIABManager.billingNotSupportedEvent += billingNotSupportedEvent;
 			GoogleIABManager.queryInventorySucceededEvent += queryInventorySucceededEvent;
 			GoogleIABManager.queryInventoryFailedEvent += queryInventoryFailedEvent;
-			GoogleIABManager.purchaseSucceededEvent += purchase => purchaseSuccess();
+			GoogleIABManager.purchaseSucceededEvent += purchaseSucceededEvent;
 			GoogleIABManager.purchaseFailedEvent += purchaseFailed;
 		}
 	}
@@ -236,7 +236,7 @@ public class Popup : MonoBehaviour
 			GoogleIABManager.billingNotSupportedEvent -= billingNotSupportedEvent;
 			GoogleIABManager.queryInventorySucceededEvent -= queryInventorySucceededEvent;
 			GoogleIABManager.queryInventoryFailedEvent -= queryInventoryFailedEvent;
-			GoogleIABManager.purchaseSucceededEvent -= purchase => purchaseSuccess();
+			GoogleIABManager.purchaseSucceededEvent -= purchaseSucceededEvent;
 			GoogleIABManager.purchaseFailedEvent -= purchaseFailed;
 		}
 	}
@@ -281,6 +281,11 @@ public class Popup : MonoBehaviour
 		val = GameObject.FindWithTag("DrawAndColorMenu");
 		val.SendMessage("SetStickersActive");
 		UnityEngine.Object.Destroy(GameObject.Find("StoreManager"));
+	}
+
+	public virtual void purchaseSucceededEvent(GooglePurchase purchase)
+	{
+		purchaseSuccess();
 	}
 
 	public virtual void billingSupportedEvent()
