@@ -68,7 +68,9 @@ namespace UnityEngine
         public static Color color = Color.white, contentColor = Color.white, backgroundColor = Color.white;
         public static bool enabled = true, changed;
         public static Matrix4x4 matrix = Matrix4x4.identity;
-        public static GUISkin skin = new GUISkin();
+        static readonly GUISkin defaultSkin = new GUISkin();
+        static GUISkin currentSkin = defaultSkin;
+        public static GUISkin skin { get { return currentSkin; } set { currentSkin = value ?? defaultSkin; } }   // null reverts to the default skin, as in Unity
         public static string tooltip = "";
         static readonly Stack<Vector2> groups = new Stack<Vector2>();
         static Vector2 offset;

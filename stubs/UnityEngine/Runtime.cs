@@ -164,7 +164,17 @@ namespace UnityEngine
         public AudioClip GetAudioClip(bool threeD) { Wait(); return new AudioClip { name = url }; }
         public AudioClip GetAudioClip(bool threeD, bool stream) { return GetAudioClip(threeD); }
         public AudioClip audioClip { get { return GetAudioClip(false); } }
-        public AssetBundle assetBundle { get { Wait(); return error == null ? new AssetBundle { name = url, mainAsset = texture } : null; } }
+        // A bundle's main asset: the picture its bytes decode to, else (a built bundle) a placeholder prefab named by the file.
+        public AssetBundle assetBundle
+        {
+            get
+            {
+                Wait();
+                if (error != null) return null;
+                var t = new Texture2D(2, 2) { name = url };
+                return new AssetBundle { name = url, mainAsset = t.LoadImage(bytes) ? t : (Object)Engine.Template(new GameObject(Path.GetFileNameWithoutExtension(url))) };
+            }
+        }
         public void Dispose() { }
         public static WWW LoadFromCacheOrDownload(string url, int version) { return new WWW(url); }
     }
