@@ -32,7 +32,7 @@ public static partial class Levels
     static void Build_Intro()
     {
         var belsaRel = Obj("BelsaRel");
-        Add<i18n>(belsaRel); Add<globalconf>(belsaRel); Add<BelsaRelDetector>(belsaRel);
+        Add<i18n>(belsaRel); Add<globalconf>(belsaRel); Add<BelsaRelDetector>(belsaRel); Add<Popup>(belsaRel);
         Add<CheckCustomDevice>(belsaRel).targetDevices = new[] { new DeviceInfo("", "", "", ""), new DeviceInfo("", "", "", "") };
         var music = Obj("BackgroundMusic", "Audio");
         Add<AudioSource>(music).clip = new AudioClip { name = "BackgroundMusic" };
