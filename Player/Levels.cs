@@ -25,7 +25,9 @@ public static partial class Levels
     }
 
     static void Build_LoadingScreen() { Add<LoadingScreen>(Obj("LoadingScreen")).loadingTextures = Arts("Loading", 4); }
-    static void Build_IntroSettings() { Add<IntroSettings>(Obj("IntroSettings")).settingsTextures = Arts("Settings", 5); }
+    // The wizard's object follows IntroSettings' (its Update runs after the one that holds calibrationState at 0) but its component comes
+    // first (its tap handler runs before the tap that activates it).
+    static void Build_IntroSettings() { var settings = Obj("IntroSettings"); Calibration(); Add<IntroSettings>(settings).settingsTextures = Arts("Settings", 5); }
 
     static void Level(string name, Action build) { Engine.Levels.Add(new KeyValuePair<string, Action>(name, () => { Camera(); build(); })); }
 
