@@ -216,7 +216,7 @@ public class CoverScreen : MonoBehaviour {
             ((User)(users[0])).frame = 0;
 
             users.Add(new User());
-            ((User)(users[1])).name = "5+";
+            ((User)(users[1])).name = "5plus";
             ((User)(users[1])).age1 = false;
             ((User)(users[1])).age2 = true;
             ((User)(users[1])).avatarID = 1;

@@ -585,9 +585,9 @@ public class CreateUser : MonoBehaviour {
 			string name;
 			name = ((User)uM.users[uM.userPos]).name;
 			
-			// Profiles named "0-5" or "5+" cannot be modified or deleted through this screen; the
+			// Profiles named "0-5" or "5plus" cannot be modified or deleted through this screen; the
 			// check is on the name string, so a user with either name is treated the same way.
-			if ( name == "0-5" || name == "5+" )
+			if ( name == "0-5" || name == "5plus" )
 				return;
 			
 			pressed = true;
@@ -632,7 +632,7 @@ public class CreateUser : MonoBehaviour {
 			string name;
 			name = ((User)uM.users[uM.userPos]).name;
 			
-			if ( name == "0-5" || name == "5+" )
+			if ( name == "0-5" || name == "5plus" )
 				return;
 			
 			// The last remaining profile cannot be deleted; the confirmation alert is only shown

@@ -1,0 +1,38 @@
+// Level table: the home screen and the levels it opens (FAQ, Credits, Demo, accounts).
+using UnityEngine;
+
+public static partial class Levels
+{
+    // The calibration checker the menus look up by tag: CheckCalibration (found by name by the calibration screen)
+    // forwards its state by SetCalib to the Checker's CheckCalibarion2.
+    static void Checker()
+    {
+        var c = Obj("CheckCalibration", "Checker");
+        Add<CheckCalibration>(c); Add<CheckCalibarion2>(c);
+    }
+
+    static void Build_CoverScreen() { Checker(); Add<CoverScreen>(Obj("CoverScreen")); }
+
+    static void Build_faq() { Checker(); Add<Faq>(Obj("Faq")).penAnim = Arts("FaqPen", 2); }
+
+    static void Build_Credits() { Checker(); Add<Credits>(Obj("Credits")); }
+
+    static void Build_Demo()
+    {
+        Checker();
+        var demo = Add<DemoGameManager>(Obj("DemoGameManager"));
+        demo.animSpriteManager = Add<SpriteManager>(Obj("SpriteManager"));
+        demo.animPrefab = Engine.Template(Obj("DemoAnim"));
+        demo.backgroundGUITexture = Add<GUITexture>(Obj("Background"));
+    }
+
+    static void Build_AccountManager()
+    {
+        var g = Obj("User_Manager");
+        var users = Add<User_Manager>(g);
+        users.skins = Arts("Frame", 5);
+        var create = Add<CreateUser>(g);
+        var modify = Add<ModifyUder>(g);
+        create.uM = users; create.mU = modify; modify.uM = users;
+    }
+}
