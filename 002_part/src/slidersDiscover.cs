@@ -98,7 +98,7 @@ public class slidersDiscover : MonoBehaviour {
 	    if(fingerIndex == dragFingerIndex) {
 	    	discover.GetComponent<Discover>().sliderRect[4].x = fingerPos.x;
 			if (discover.GetComponent<Discover>().enabled)
-				discover.SendMessage("SetSliderValue3", fingerPos.x, SendMessageOptions.DontRequireReceiver);
+				discover.SendMessage("SetSliderValue3", (int)fingerPos.x, SendMessageOptions.DontRequireReceiver);
 	    }
 	}
 

@@ -48,7 +48,7 @@ namespace UnityEngine
         {
             foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
             {
-                var t = asm.GetType(name, false);
+                var t = asm.GetType(name, false) ?? asm.GetType("UnityEngine." + name, false);
                 if (t != null && typeof(Component).IsAssignableFrom(t)) return t;
             }
             return null;
