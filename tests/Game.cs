@@ -2,6 +2,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -11,6 +12,12 @@ public abstract class GameTest : IDisposable
 {
     protected readonly string Data = Directory.CreateTempSubdirectory("game-test").FullName;
     protected readonly string Res = Directory.CreateTempSubdirectory("game-res").FullName;
+
+    /// <summary>Each test is a fresh launch of the game: its static fields start over from their first values (they assume one launch).</summary>
+    static readonly (FieldInfo field, object value)[] launch = typeof(i18n).Assembly.GetTypes().Where(t => !t.IsGenericTypeDefinition)
+        .SelectMany(t => { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(t.TypeHandle); return t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly); })
+        .Where(f => !f.IsLiteral && !f.IsInitOnly).Select(f => (f, f.GetValue(null))).ToArray();
+    protected GameTest() { foreach (var (f, v) in launch) f.SetValue(null, v); }
 
     /// <summary>Starts the game at level 0 as the start does.</summary>
     protected void Start() { Program.Start(Data, Res); Engine.Run(2); }

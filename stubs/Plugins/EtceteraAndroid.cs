@@ -5,10 +5,12 @@ using UnityEngine;
 
 public static class EtceteraAndroid
 {
-    static int openAlerts;
+    static int openAlerts, generation;
+    static void Current() { if (generation != Engine.Generation) { generation = Engine.Generation; openAlerts = 0; } }   // alerts die with a reset engine
 
     public static void showAlert(string title, string message, string positiveButton, string negativeButton)
     {
+        Current();
         openAlerts++;
         Debug.Log("alert: " + title + " | " + message + " | [" + positiveButton + "] [" + negativeButton + "]");
     }
@@ -18,6 +20,7 @@ public static class EtceteraAndroid
     // Not plug-in API: the user presses the button with this text on the open alert (the start's `alert` command).
     public static void AnswerAlert(string buttonText)
     {
+        Current();
         if (openAlerts == 0) { Debug.Log("alert: none is open, '" + buttonText + "' ignored"); return; }
         openAlerts--;
         Debug.Log("alert answered: " + buttonText);

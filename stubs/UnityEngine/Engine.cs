@@ -24,6 +24,8 @@ namespace UnityEngine
         /// <summary>The start's level table: name → builder. Index 0 is the first level.</summary>
         public static readonly List<KeyValuePair<string, Action>> Levels = new List<KeyValuePair<string, Action>>();
         public static int FrameCount { get; private set; }
+        /// <summary>Counts resets: state kept outside the objects (plug-in dialogs) belongs to one generation.</summary>
+        public static int Generation { get; private set; }
         public static bool QuitRequested;
         public static string LastLoadedLevel = "";
         /// <summary>Raised at the start of each frame after input is read (FingerGestures' stand-in listens).</summary>
@@ -37,7 +39,7 @@ namespace UnityEngine
             foreach (var g in Objects) { g.destroyed = true; foreach (var c in g.components) c.destroyed = true; }   // the old world is gone: its plug-in listeners are skipped
             Objects.Clear(); awake.Clear(); started.Clear(); pendingAwake.Clear(); destroyQueue.Clear();
             routines.Clear(); invocations.Clear(); building = 0; pendingLevel = null; QuitRequested = false;
-            FrameCount = 0; Time.time = 0; LastLoadedLevel = "";
+            FrameCount = 0; Time.time = 0; LastLoadedLevel = ""; Generation++;
             Application.persistentDataPath = dataFolder;
             Resources.Folder = resourcesFolder;
             PlayerPrefs.Load();
