@@ -641,7 +641,7 @@ public partial class Learning {
         FingerGestures.OnFingerTap += FingerGestures_OnFingerTap;
         AudioRecorderAndroidManager.startRecordingFailedEvent += startRecordingFailedEvent;
         AudioRecorderAndroidManager.stopRecordingFailedEvent += stopRecordingFailedEvent;
-        AudioRecorderAndroidManager.stopRecordingFinishedEvent += stopRecordingFinishedEvent;
+        AudioRecorderAndroidManager.stopRecordingFinishedEvent += stopRecordingFinished;
     }
     
     /// <summary>
@@ -653,6 +653,6 @@ public partial class Learning {
         FingerGestures.OnFingerTap -= FingerGestures_OnFingerTap;
         AudioRecorderAndroidManager.startRecordingFailedEvent -= startRecordingFailedEvent;
         AudioRecorderAndroidManager.stopRecordingFailedEvent -= stopRecordingFailedEvent;
-        AudioRecorderAndroidManager.stopRecordingFinishedEvent -= stopRecordingFinishedEvent;
+        AudioRecorderAndroidManager.stopRecordingFinishedEvent -= stopRecordingFinished;
     }
 }

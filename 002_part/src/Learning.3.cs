@@ -285,7 +285,7 @@ using UnityEngine;
 												// The texture is saved at visible points, or at
 												// every point in game 1. This lets a failed stroke
 												// roll back only to that point.
-												if (useCursive && lcrletters[currentLetter].points[step].visible == b || game == 1) saveTex();
+												if (useCursive) { if (lcrletters[currentLetter].points[step].visible == b || game == 1) saveTex(); }
 											    else if (lcletters[currentLetter].points[step].visible == b || game == 1) saveTex();
 											}else if (letters[currentLetter].points[step].visible == b || game == 1) saveTex();
 											if (isInLastPoint()) {

@@ -447,15 +447,16 @@ public partial class Learning : MonoBehaviour
         Point currentPoint;
         bool visible = true;
         int s = step;
+        Letter[] set = Localization.hasLowerCase && useLowerCase ? (useCursive ? lcrletters : lcletters) : letters;
         while(true) {
             s--;
             if(s < 0) {
                 step = -1;
                 break;
             } else {
-                currentPoint = letters[currentLetter].points[s];
+                currentPoint = set[currentLetter].points[s];
                 // In other games any earlier point is accepted.
-                if(game != 2 || letters[currentLetter].points[s + 1].visible == visible) {
+                if(game != 2 || set[currentLetter].points[s + 1].visible == visible) {
                     step = s;
                     break;
                 }

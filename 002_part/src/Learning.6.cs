@@ -72,12 +72,15 @@ public partial class Learning : MonoBehaviour {
         // under persistentDataPath so every loader below finds it under one name.
         string finalPath = tbTrimedPath.Replace("Android/data/it.melsavex.belsarel/files/", string.Empty);
         Debug.Log ("FINAL PATH: " + finalPath);
-        // File.Move throws if the destination already exists, so the previous take for this letter
-        // is deleted first.
+        // The finish event has usually moved the take already; only a take still where the recorder
+        // left it is moved. File.Move throws if the destination already exists, so the previous take
+        // for this letter is deleted first.
+        if (finalPath != tbTrimedPath && System.IO.File.Exists (finalPath)) {
         if (System.IO.File.Exists (tbTrimedPath)) {
             System.IO.File.Delete (tbTrimedPath);
         }
         System.IO.File.Move (finalPath, tbTrimedPath);
+        }
         string filename = "file:///" + tbTrimedPath;
         WWW www = new WWW (filename);
         yield return www;
@@ -236,20 +239,25 @@ public partial class Learning : MonoBehaviour {
         Debug.Log("stopRecordingFailedEvent: " + param);
     }
 
+    // The recorder's finish event is a string handler: it runs the coroutine below.
+    public void stopRecordingFinished(string param) { StartCoroutine(stopRecordingFinishedEvent(param)); }
+
     /// <summary>
     /// The recorder's finish callback. param is the path the recorder wrote to, and the file is
-    /// moved from there to the standard per-letter location.
+    /// moved from there to the standard per-letter location (unless it was written there).
     /// </summary>
     public IEnumerator stopRecordingFinishedEvent(string param)
     {
         Debug.Log("stopRecordingFinishedEvent: " + param);
         string destinationPath = Application.persistentDataPath + "/" + Localization.alphabet[currentLetter].ToLower () + "-sound.wav";
+        if (param != destinationPath) {
         if (System.IO.File.Exists (destinationPath)) {
             System.IO.File.Delete (destinationPath);
         }
         // Move throws if param does not exist, and the coroutine then ends without updating the
         // icon or the clip.
         System.IO.File.Move (param, destinationPath);
+        }
         WWW www = new WWW ("file:///" + destinationPath);
         yield return www;
         Resources.UnloadAsset (micTex);

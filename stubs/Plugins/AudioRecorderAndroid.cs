@@ -63,9 +63,7 @@ public static class AudioRecorderAndroid
 public static class AudioRecorderAndroidManager
 {
     public static event Action<string> startRecordingFailedEvent, stopRecordingFailedEvent;
-    // The game's handler is an iterator method (IEnumerator f(string)); raising the event calls it as
-    // a delegate call does, which builds its iterator without running it.
-    public static event Func<string, IEnumerator> stopRecordingFinishedEvent;
+    public static event Action<string> stopRecordingFinishedEvent;
 
     internal static void RaiseStartFailed(string error) { PluginEvents.Raise(startRecordingFailedEvent, error); }
     internal static void RaiseStopFailed(string error) { PluginEvents.Raise(stopRecordingFailedEvent, error); }

@@ -79,7 +79,17 @@ namespace UnityEngine
         static int fieldIndex, focusedField = -1;
 
         internal static void ResetAll() { LastFrame = new List<Drawn>(); focusedField = -1; }
-        internal static void BeginFrame() { frame = new List<Drawn>(); clickUsed = false; fieldIndex = 0; groups.Clear(); offset = Vector2.zero; }
+        internal static void BeginFrame() { frame = new List<Drawn>(); clickUsed = false; fieldIndex = 0; groups.Clear(); offset = Vector2.zero; DrawGUITextures(); }
+        // The camera draws the GUITextures under OnGUI, back to front by z: viewport position and scale, plus pixelInset.
+        static void DrawGUITextures()
+        {
+            foreach (var g in Engine.All.SelectMany(o => o.GetComponents<GUITexture>()).Where(g => g.enabled && g.gameObject.activeInHierarchy && g.texture != null).OrderBy(g => g.transform.position.z))
+            {
+                Vector3 p = g.transform.position, s = g.transform.localScale; Rect r = g.pixelInset;
+                float w = s.x * Screen.width + r.width, h = s.y * Screen.height + r.height;
+                if (w > 0 && h > 0) frame.Add(new Drawn { Kind = "guitexture", Rect = new Rect(p.x * Screen.width - s.x * Screen.width / 2 + r.x, Screen.height - (p.y * Screen.height - s.y * Screen.height / 2 + r.y) - h, w, h), Text = g.texture.name });
+            }
+        }
         internal static void EndFrame() { LastFrame = frame; }
         internal static void Reset() { matrix = Matrix4x4.identity; depth = 0; color = Color.white; }
 
