@@ -18,6 +18,7 @@ public class LearningTests : GameTest
         i18n.hasLowerCase = true; // as at a fresh launch (i18n.Start only ever clears it)
         Program.Start(data ?? Data, Res);
         Engine.Run(2);
+        UnityEngine.Object.DestroyImmediate(GameObject.Find("DownloadManager")); // gone, as once the resources are downloaded
         PlayerPrefs.SetInt("activeAge", age);
         Engine.LoadNow("Learning", false);
         UnityEngine.Object.DontDestroyOnLoad(Levels.Obj("DrawAndColorMenu", "DrawAndColorMenu")); // the menu, kept from the main screen
