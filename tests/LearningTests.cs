@@ -166,6 +166,8 @@ public class LearningTests : GameTest
             Assert.NotNull(learning.letteraudio);
             Tap(learning.playTarget);
             Assert.True(learning.GetComponent<AudioSource>().isPlaying);
+            Tap(learning.pauseTarget);
+            Assert.False(learning.GetComponent<AudioSource>().isPlaying);
         }
         finally { Popup.fullVersion = globalconf.fullVersion = false; }
     }

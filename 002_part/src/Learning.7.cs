@@ -5,7 +5,7 @@ public partial class Learning : MonoBehaviour
     /// <summary>
     /// Fills letterPaths with one tracing path per key. Each entry is assigned with the indexer, so
     /// a repeated key replaces the earlier path without an error. That is why look-alike letters
-    /// from other alphabets get prefixed keys such as "ruA" or "ELA" instead of reusing "A". The
+    /// from other alphabets get prefixed keys such as "RUA" or "ELA" instead of reusing "A". The
     /// screen y value grows downward: tops of capitals sit near y 220 to 260 and baselines near y
     /// 580 to 615, with x kept roughly between 290 and 750.
     /// </summary>
@@ -589,7 +589,7 @@ public partial class Learning : MonoBehaviour
 
         // Prefixed key so it does not overwrite the Latin "A". Both legs restart at the apex (510,
         // 215) as separate strokes.
-        letterPaths["ruA"] = new Point[]
+        letterPaths["RUA"] = new Point[]
         {
             new Point(510, 215, true), 
             new Point(370, 615, true), 
@@ -601,7 +601,7 @@ public partial class Learning : MonoBehaviour
 
         // Prefixed key to keep it apart from the Latin "B". The lower bowl starts as a new stroke
         // at (530, 410), where the upper bowl ended after reaching the stem.
-        letterPaths["ruB"] = new Point[]
+        letterPaths["RUB"] = new Point[]
         {
             new Point(395, 235, true), 
             new Point(395, 600, true), 
@@ -648,7 +648,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER E
-        letterPaths["ruE"] = new Point[]
+        letterPaths["RUE"] = new Point[]
         {
             new Point(420, 225, true), 
             new Point(420, 600, true), 
@@ -661,7 +661,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER IO
-        letterPaths["ruЁ"] = new Point[]
+        letterPaths["RUЁ"] = new Point[]
         {
             new Point(420, 290, true), 
             new Point(420, 610, true), 
@@ -719,7 +719,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER KA
-        letterPaths["ruK"] = new Point[]
+        letterPaths["RUK"] = new Point[]
         {
             new Point(360, 240, true), 
             new Point(360, 595, true), 
@@ -740,7 +740,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER EM
-        letterPaths["ruM"] = new Point[]
+        letterPaths["RUM"] = new Point[]
         {
             new Point(360, 610, true), 
             new Point(360, 230, true), 
@@ -750,7 +750,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER EN
-        letterPaths["ruH"] = new Point[]
+        letterPaths["RUH"] = new Point[]
         {
             new Point(395, 210, true), 
             new Point(395, 615, true), 
@@ -761,7 +761,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER O
-        letterPaths["ruO"] = new Point[]
+        letterPaths["RUO"] = new Point[]
         {
             new Point(515, 220, true), 
             new Point(380, 415, true), 
@@ -781,7 +781,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER ER
-        letterPaths["ruP"] = new Point[]
+        letterPaths["RUP"] = new Point[]
         {
             new Point(420, 230, true), 
             new Point(420, 610, true), 
@@ -791,7 +791,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER ES
-        letterPaths["ruC"] = new Point[]
+        letterPaths["RUC"] = new Point[]
         {
             new Point(630, 245, true), 
             new Point(440, 280, false), 
@@ -801,7 +801,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER TE
-        letterPaths["ruT"] = new Point[]
+        letterPaths["RUT"] = new Point[]
         {
             new Point(510, 230, true), 
             new Point(510, 610, true), 
@@ -810,7 +810,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER U
-        letterPaths["ruY"] = new Point[]
+        letterPaths["RUY"] = new Point[]
         {
             new Point(390, 220, true), 
             new Point(530, 500, true),
@@ -832,7 +832,7 @@ public partial class Learning : MonoBehaviour
         };
 
         // CYRILLIC LETTER HA
-        letterPaths["ruX"] = new Point[]
+        letterPaths["RUX"] = new Point[]
         {
             new Point(400, 220, true), 
             new Point(640, 610, true), 
