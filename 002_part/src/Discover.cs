@@ -705,7 +705,7 @@ public class Discover : MonoBehaviour
         this.baseGUITexture.transform.localScale = Vector3.zero;
         this.baseGUITexture.pixelInset = new Rect(0f, -this.resolution.y, this.resolution.x, this.resolution.y);
 
-        if (PlayerPrefs.GetInt("PenConnected") == 0)
+        if (!BelsaRelDetector.BelsaRelIsConnected)
         {
             usingPen = false;
         }
@@ -1014,8 +1014,8 @@ public class Discover : MonoBehaviour
                 Application.LoadLevel("CoverScreen");
             }
 
-            // The connection state is read again every frame, so the value set in Start from the
-            // "PenConnected" preference only holds until the first Update.
+            // The connection state is read again every frame, so the value set in Start only holds
+            // until the first Update.
             usingPen = BelsaRelDetector.BelsaRelIsConnected;
             if (!usingPen)
                 currRad = Mathf.Round(1.2f + eraser.width * 0.5f);

@@ -25,7 +25,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 		if(_userId.Equals("0-5")) _userId = "Def1";
 		else if(_userId.Equals("5plus")) _userId = "Def2";
 
-        if (PlayerPrefs.GetInt("PenConnected") == 0) usingPen = false;
+        if (!BelsaRelDetector.BelsaRelIsConnected) usingPen = false;
         else usingPen = true;
 
         // Options need a connected pen with both calibration bounds saved; otherwise they are

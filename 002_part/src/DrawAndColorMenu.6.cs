@@ -36,6 +36,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 					savedImages[num] = EtceteraAndroid.textureFromFileAtPath(fileThumbs[num]);
 				}
 			}
+			loadedSavedImages = true;
 		}
 		else
 		{

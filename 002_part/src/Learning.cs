@@ -187,9 +187,7 @@ public partial class Learning : MonoBehaviour {
 		// full screen size, so part of it runs off the right edge.
 		drawerOpenImgRect = new Rect(375*(resolution.x/1280),0,resolution.x,resolution.y);
 		
-		// Any stored PenConnected value other than 0, including a missing key read as 0, decides
-		// pen use here.
-		if (PlayerPrefs.GetInt("PenConnected") == 0){ //pen: false
+		if (!BelsaRelDetector.BelsaRelIsConnected){ //pen: false
 			usingPen = false;
 		}else{ //pen: true
 			usingPen = true;

@@ -34,7 +34,7 @@ public class MainScreen : MonoBehaviour {
 
 		// This is only the starting value. Update overwrites usingPen every frame from
 		// BelsaRelDetector.
-		if (PlayerPrefs.GetInt("PenConnected") == 0) {
+		if (!BelsaRelDetector.BelsaRelIsConnected) {
 			usingPen = false;
 		} else {
 			usingPen = true;
