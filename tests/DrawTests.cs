@@ -50,7 +50,7 @@ public class DrawTests : GameTest
         Do("drag 600 300 900 300");
         Do("click 89 72");                 // back to the tools
         Do("drag 200 700 200 200");        // scroll them up
-        Engine.Run(60);
+        Engine.Run(100);
         Row(910);                          // save
         var big = Saved("*_BIG.png");
         Assert.Single(big);
@@ -83,7 +83,7 @@ public class DrawTests : GameTest
         Do("drag 600 300 900 300");
         Do("click 89 72");
         Do("drag 200 700 200 200");
-        Engine.Run(60);
+        Engine.Run(100);
         Row(910);
         var thumb = Saved("*_THUMB.png").Single();
         Do("click 89 72");                 // to the activities and back: the tools drawer at rest
@@ -114,7 +114,7 @@ public class DrawTests : GameTest
         Do("click 89 72");
         Do("click 89 72");
         Do("drag 200 700 200 300");        // the games, below: scroll up
-        Engine.Run(60);
+        Engine.Run(100);
         var top = float.Parse(Regex.Match(Screen(), @"\[0,(-?\d+) 375x800\] Activities/Main/5-/Main").Groups[1].Value);
         Do("click 200 " + (890 + top + 20));
         Do("click 200 160");               // racing
