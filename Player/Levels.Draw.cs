@@ -1,5 +1,5 @@
 // The main level ("BelsaRel", loaded by loadingscreen.cs; "MainScreen" is built the same) with the drawing canvas,
-// the menu prefab, the sticker manager and the sliders.
+// the menu prefab, the sticker manager and the sliders; the coloring-page level.
 using System.Reflection;
 using UnityEngine;
 
@@ -9,6 +9,12 @@ public static partial class Levels
     // "MainScreen" is only loaded by the menu itself (OnLoadMain), which is kept across levels: its MainMenu has no
     // prefab, so no second menu is made (MainMenu does nothing when none is assigned).
     static void Build_MainScreen() { BuildDrawLevel(false); }
+
+    static void Build_Coloring()
+    {
+        Add<Coloring>(Obj("Coloring", "Coloring"));
+        Add<slidersColoring>(Obj("Sliders"));
+    }
 
     static void BuildDrawLevel(bool menuPrefab)
     {

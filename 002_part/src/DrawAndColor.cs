@@ -65,7 +65,7 @@ public class DrawAndColor : MonoBehaviour {
 		if (Input.GetMouseButtonDown(0)) {
 			float guiY = Screen.height - p.y;
 			stroking = tool != 0 && !(drawerOpen && p.x < 375 * scaleX) && guiY > 55 * scaleY && guiY < 740 * scaleY;
-			if (stroking) undoPixels = baseTex.GetPixels();
+			if (stroking) BeginStroke(p);
 			last = p;
 		}
 		if (stroking && Input.GetMouseButton(0)) {
@@ -75,21 +75,16 @@ public class DrawAndColor : MonoBehaviour {
 		if (!Input.GetMouseButton(0)) stroking = false;
 	}
 
-	/// <summary>
-	/// With the pen connected its volume sets the size, as in the other activities.
-	/// </summary>
-	protected float Radius (float width) {
-		return BelsaRelDetector.BelsaRelIsConnected ? Mathf.Round(1.2f + PenVolumeSensor.BelsaRelVolume * 0.5f) : width;
-	}
+	protected virtual void BeginStroke (Vector2 p) { undoPixels = baseTex.GetPixels(); }
 
 	protected virtual void Paint (Vector2 from, Vector2 to) {
 		switch (tool) {
-			case 1: Drawing.PaintPencil(from, to, Radius(pencil.width), col, baseTex); break;
-			case 2: Drawing.PaintPen(from, to, Radius(pen.width), col, pen.hardness, baseTex); break;
-			case 3: Drawing.PaintBrush(from, to, Radius(paintBrush.width), col, paintBrush.hardness, baseTex, brushMask.GetPixels(), brushMask.width, brushMask.height); break;
-			case 4: Drawing.PaintFelt(from, to, Radius(felt.width), col, felt.hardness, baseTex); break;
-			case 5: Drawing.PaintChalk(from, to, Radius(chalk.width), col, chalk.hardness, baseTex, chalkMask.GetPixels(), chalkMask.width, chalkMask.height); break;
-			case 6: Drawing.PaintPen(from, to, Radius(eraser.width), clear, eraser.hardness, baseTex); break;
+			case 1: Drawing.PaintPencil(from, to, pencil.width, col, baseTex); break;
+			case 2: Drawing.PaintPen(from, to, pen.width, col, pen.hardness, baseTex); break;
+			case 3: Drawing.PaintBrush(from, to, paintBrush.width, col, paintBrush.hardness, baseTex, brushMask.GetPixels(), brushMask.width, brushMask.height); break;
+			case 4: Drawing.PaintFelt(from, to, felt.width, col, felt.hardness, baseTex); break;
+			case 5: Drawing.PaintChalk(from, to, chalk.width, col, chalk.hardness, baseTex, chalkMask.GetPixels(), chalkMask.width, chalkMask.height); break;
+			case 6: Drawing.PaintPen(from, to, eraser.width, clear, eraser.hardness, baseTex); break;
 		}
 		baseTex.Apply();
 	}

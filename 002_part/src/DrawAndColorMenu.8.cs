@@ -57,7 +57,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 				{
 					currentOption = -1;
 					currentSubOption = -1;
-					StartCoroutine(OnLoadColoring(item, age < 5 ? 0 : 1));
+					StartCoroutine(OnLoadColoring(item, 2));   // a page starts with the pen
 				}
 				break;
 			case 2:

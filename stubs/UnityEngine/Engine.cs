@@ -189,12 +189,12 @@ namespace UnityEngine
         }
 
         // ---- coroutines and Invoke ----
-        class Routine { public MonoBehaviour owner; public Stack<IEnumerator> stack = new Stack<IEnumerator>(); public object wait; public float until; public Coroutine handle; public IEnumerator root; public string method; }
+        class Routine { public MonoBehaviour owner; public Stack<IEnumerator> stack = new Stack<IEnumerator>(); public object wait; public float until; public Coroutine handle; public IEnumerator root; public string method; public int frame; }
         class Invocation { public MonoBehaviour owner; public string method; public float at, rate; }
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator e)
         {
-            var r = new Routine { owner = owner, handle = new Coroutine(), root = e, method = e.GetType().Name };
+            var r = new Routine { owner = owner, handle = new Coroutine(), root = e, method = e.GetType().Name, frame = FrameCount };
             r.stack.Push(e);
             Advance(r);
             if (r.stack.Count > 0) routines.Add(r);
@@ -239,7 +239,7 @@ namespace UnityEngine
             foreach (var r in routines.ToArray())
             {
                 if (r.owner.destroyed || !r.owner.gameObject.activeInHierarchy) { routines.Remove(r); r.handle.done = true; continue; }
-                if (!Ready(r)) continue;
+                if (r.frame == FrameCount || !Ready(r)) continue;   // a routine resumes from the frame after it started
                 Advance(r);
                 if (r.stack.Count == 0) routines.Remove(r);
             }
