@@ -37,7 +37,9 @@ public static partial class Levels
         anim.audio = new AudioClip[7];
         for (int i = 0; i < anim.audio.Length; i++) anim.audio[i] = new AudioClip { name = "Sticker" + i };
         anim.animPrefab = Engine.Template(Obj("Sticker", "Sticker"));
-        Add<AudioSource>(anim.animPrefab); Add<PinchRotationSample>(anim.animPrefab); Add<DragAndBlock>(anim.animPrefab); Add<Drag>(anim.animPrefab);
+        // Drag (mouse drag), Blocker and CheckTouch are switched on only by GameManagerAnim.enableStickers.
+        Add<AudioSource>(anim.animPrefab); Add<PinchRotationSample>(anim.animPrefab); Add<DragAndBlock>(anim.animPrefab); Add<UpdateActive>(anim.animPrefab);
+        Add<Drag>(anim.animPrefab).enabled = false; Add<Blocker>(anim.animPrefab).enabled = false; Add<CheckTouch>(anim.animPrefab).enabled = false;
         Add<sliders>(Obj("Sliders"));
         Add<SliderColorMenu>(Obj("SliderColorMenu", "DCMenu"));
         var drawers2 = Add<DrawerManager2>(Obj("DrawerManager2"));

@@ -2179,102 +2179,102 @@ public class GameManagerAnim : MonoBehaviour {
 	
 	/// <summary>
 	/// The comparison skips the given sticker so it stays movable while every other one is sent
-	/// block(true).
+	/// block2(true).
 	/// </summary>
 	public void lockAllOthers(int number){
 		for(int i = 0; i < anim.Count; i ++){
 			if(((GameObject)anim[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim2.Count; i ++){
 			if(((GameObject)anim2[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim2[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim2[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim3.Count; i ++){
 			if(((GameObject)anim3[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim3[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim3[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim4.Count; i ++){
 			if(((GameObject)anim4[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim4[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim4[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim5.Count; i ++){
 			if(((GameObject)anim5[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim5[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim5[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim6.Count; i ++){
 			if(((GameObject)anim6[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim6[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim6[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim7.Count; i ++){
 			if(((GameObject)anim7[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim7[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim7[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim8.Count; i ++){
 			if(((GameObject)anim8[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim8[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim8[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim9.Count; i ++){
 			if(((GameObject)anim9[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim9[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim9[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim10.Count; i ++){
 			if(((GameObject)anim10[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim10[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim10[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim11.Count; i ++){
 			if(((GameObject)anim11[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim11[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim11[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < anim12.Count; i ++){
 			if(((GameObject)anim12[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)anim12[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)anim12[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < animal.Count; i ++){
 			if(((GameObject)animal[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)animal[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)animal[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < farm1.Count; i ++){
 			if(((GameObject)farm1[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)farm1[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)farm1[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < farm2.Count; i ++){
 			if(((GameObject)farm2[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)farm2[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)farm2[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < sea1.Count; i ++){
 			if(((GameObject)sea1[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)sea1[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)sea1[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < sea2.Count; i ++){
 			if(((GameObject)sea2[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)sea2[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)sea2[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < truck.Count; i ++){
 			if(((GameObject)truck[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)truck[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)truck[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 		for(int i = 0; i < car.Count; i ++){
 			if(((GameObject)car[i]).GetComponent<DragAndBlock>().number != number){
-				((GameObject)car[i]).GetComponent<DragAndBlock>().SendMessage("block", true);
+				((GameObject)car[i]).GetComponent<DragAndBlock>().SendMessage("block2", true);
 			}
 		}
 	}
@@ -3237,6 +3237,7 @@ public class GameManagerAnim : MonoBehaviour {
 		// totalStickers was already incremented by AddSMAnim, so this is the new sticker's unique
 		// number, and it becomes the active one.
 		mySprite.GetComponent<DragAndBlock>().number = totalStickers;
+		mySprite.GetComponent<Drag>().number = totalStickers;
 		mySprite.SendMessage("SetID", id);
 		activeNumber = totalStickers;
 		activeNumber2 = 0;

@@ -23,7 +23,14 @@ public partial class DrawAndColorMenu : MonoBehaviour
 		if (new Rect(drawerX + 57 * scaleX, 50 * scaleY, 65 * scaleX, 45 * scaleY).Contains(fingerPos)) { Back(); return; }
 		// Drawer images are laid out 575 apart from drawerY_1; the one whose slot holds the tap.
 		int image = Mathf.FloorToInt((fingerPos.y - drawerY_1) / (575 * scaleY));
-		Texture art = image >= 0 && image < drawerImages.Length ? drawerImages[image] : null;
+		int slot = image;
+		// The sticker lists draw fixed slots (see OnGUI): the menu 0-1, farm 6-8, wild 2-3, sea 9-11, car 4-5, truck 12.
+		if (currentOption == -1 && currentSubOption == 7 && age >= 4 && stickerMenuOption != 5)
+		{
+			int[] slots = new[] { new[] { 0, 1 }, new[] { 6, 7, 8 }, new[] { 2, 3 }, new[] { 9, 10, 11 }, new[] { 4, 5 }, new[] { 12 } }[stickerMenuOption + 1];
+			slot = image >= 0 && image < slots.Length ? slots[image] : -1;
+		}
+		Texture art = slot >= 0 && slot < drawerImages.Length ? drawerImages[slot] : null;
 		if (art != null && (art.name.Contains("_grey") || art.name.Contains("Disabled"))) return;
 		int item;
 		switch (currentOption)
@@ -76,6 +83,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 				}
 				else if (currentSubOption == -1) ToolsItem(ItemAt(DAC_BaseY, 60, fingerPos));
 				else if (currentSubOption == 8) SavedPicture(fingerPos);
+				else if (currentSubOption == 7) Sticker(fingerPos);
 				else if (showSelectedTool && currentSubOption != 7)
 				{
 					// The colours of the open tool: the block of selectedToolPos its handler chose.
@@ -100,6 +108,43 @@ public partial class DrawAndColorMenu : MonoBehaviour
 		for (int i = 0; i < ys.Length; i++)
 			if (new Rect(drawerX + 50 * scaleX, ys[i], 285 * scaleX, h * scaleY).Contains(p)) return i;
 		return -1;
+	}
+
+	/// <summary>
+	/// From 5 the stickers drawer opens on its menu of lists (rows: wild, car, farm, sea, truck, as
+	/// the drawer art is loaded); a sticker of a list is placed on the middle of the drawing, numbered
+	/// as GameManagerAnim's ids: wild 27-40, farm 41-64, sea 65-86 and 110, truck 87-94, car 95-109;
+	/// the one list under 5 takes the others, 0-26 then 111 on.
+	/// </summary>
+	void Sticker(Vector2 p)
+	{
+		if (age > 4 && stickerMenuOption == -1)
+		{
+			int row = ItemAt(DAC_StickersMenuY, 170, p);
+			if (row >= 0) { stickerMenuOption = new[] { 1, 3, 0, 2, 4 }[row]; ResetPreviousDrawer(10); }
+			return;
+		}
+		int i, id = -1;
+		if (age < 5 || stickerMenuOption == 5) { i = StickerAt(DAC_StickersY, DAC_StickersY.Length, p); if (i >= 0) id = i < 27 ? i : 84 + i; }
+		else if (stickerMenuOption == 0) { i = StickerAt(DAC_StickersFarmY, DAC_StickersFarmY.Length, p); if (i >= 0) id = 41 + i; }
+		else if (stickerMenuOption == 1) { i = StickerAt(DAC_StickersWildY, DAC_StickersWildY.Length, p); if (i >= 0) id = 27 + i; }
+		else if (stickerMenuOption == 2) { i = StickerAt(DAC_StickersSeaY, DAC_StickersSeaY.Length, p); if (i >= 0) id = i < 22 ? 65 + i : 110; }
+		else if (stickerMenuOption == 3) { i = StickerAt(DAC_StickersCarY, DAC_StickersCarY.Length, p); if (i >= 0) id = 95 + i; }
+		else if (stickerMenuOption == 4) { i = StickerAt(DAC_StickersTruckY, DAC_StickersTruckY_Target.Length, p); if (i >= 0) id = 87 + i; }
+		if (id >= 0)
+			GameObject.FindWithTag("AnimManager").GetComponent<GameManagerAnim>().AddSMAnim(new Vector3((375 * scaleX + resolution.x) / 2, resolution.y / 2, 0), id);
+	}
+
+	/// <summary>
+	/// Sticker rows can pair two stickers at one height: the left half of the list takes the first
+	/// of the rows holding p, the right half the last.
+	/// </summary>
+	int StickerAt(float[] ys, int count, Vector2 p)
+	{
+		int first = -1, last = -1;
+		for (int i = 0; i < count; i++)
+			if (new Rect(drawerX + 50 * scaleX, ys[i], 285 * scaleX, 60 * scaleY).Contains(p)) { if (first < 0) first = i; last = i; }
+		return p.x < drawerX + 192 * scaleX ? first : last;
 	}
 
 	void ToolsItem(int item)
@@ -156,11 +201,17 @@ public partial class DrawAndColorMenu : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The back button: from a tool's drawer to the tools, from the tools or an activity's drawer
+	/// The back button: from a list of stickers to their menu, from a tool's drawer to the tools, from the tools or an activity's drawer
 	/// to the activities, and from the activities home.
 	/// </summary>
 	void Back()
 	{
+		if (currentOption == -1 && currentSubOption == 7 && age > 4 && stickerMenuOption != -1)
+		{
+			stickerMenuOption = -1;
+			ResetPreviousDrawer(3);
+			return;
+		}
 		if (currentOption == -1 && currentSubOption != -1)
 		{
 			currentSubOption = -1;
