@@ -1,4 +1,5 @@
-// Draw & Color: the menu's drawer taps, the canvas's strokes, save, undo, clear, the gallery, the activities.
+// Draw & Color: the menu's drawer taps, the canvas's strokes, save, undo, clear, the gallery, the activities
+// (coloring pages: ColoringTests).
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -108,11 +109,6 @@ public class DrawTests : GameTest
         Do("click 200 160");
         Assert.Equal("Learning", Application.loadedLevelName);
         Do("click 89 72");                 // back to the activities
-        Do("click 200 360");               // the coloring pages: grey (locked) without the full version
-        Do("click 200 290");
-        Assert.Equal("Learning", Application.loadedLevelName);
-        Do("click 89 72");
-        Do("click 89 72");
         Do("drag 200 700 200 300");        // the games, below: scroll up
         Engine.Run(100);
         var top = float.Parse(Regex.Match(Screen(), @"\[0,(-?\d+) 375x800\] Activities/Main/5-/Main").Groups[1].Value);
