@@ -41,7 +41,13 @@ public class StickerTests : GameTest
         Do("click 250 70");
         Do("click 250 70");
         Assert.Equal(2, Stickers().Length);
-        Do("click 89 72");                 // back to the tools, scrolled: the recycle bin
+        Do("click 89 72");                 // back to the tools, to the main screen (kept), and to draw again
+        Do("click 89 72");
+        Assert.Equal("MainScreen", Application.loadedLevelName);
+        Do("click 200 200");
+        Assert.Equal(2, Stickers().Length);
+        Assert.All(Stickers(), s => Assert.Equal(new Vector3(827.5f, 400, 0), s.transform.position));
+        Do("drag 200 700 200 200");        // the recycle bin, below
         Do("drag 200 700 200 200");
         Engine.Run(100);
         var top = float.Parse(Regex.Match(Screen(), @"\[0,(-?\d+) 375x800\] \S*tools1").Groups[1].Value);

@@ -6,6 +6,8 @@ using UnityEngine;
 /// </summary>
 public class DragAndBlock : SampleBase {
 	public int number;
+	// The sticker's kind, which GameManagerAnim.createSticker sends as "SetID".
+	public int id;
 	public bool block;
 	public bool locked;
 
@@ -137,6 +139,10 @@ public class DragAndBlock : SampleBase {
 		}else{
 			locked = true;
 		}
+	}
+
+	void SetID(int i){
+		id = i;
 	}
 
 	void block2(bool b){

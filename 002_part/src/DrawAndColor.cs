@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.IO;
 using UnityEngine;
 
@@ -53,6 +54,15 @@ public class DrawAndColor : MonoBehaviour {
 			baseTex.LoadImage(Convert.FromBase64String(PlayerPrefs.GetString("SavedBackgroundImage")));
 		if (PlayerPrefs.HasKey("UserBackgroundPicture"))
 			SetUserBackground(PlayerPrefs.GetString("UserBackgroundPicture"));
+		string[] ids = PlayerPrefs.GetString("SavedStickers").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+		string[] positions = PlayerPrefs.GetString("SavedStickerPositions").Split(';');
+		string[] scales = PlayerPrefs.GetString("SavedStickerScales").Split(';');
+		for (int i = 0; i < ids.Length; i++) {
+			string[] xy = positions[i].Split(',');
+			GameObject.FindWithTag("AnimManager").GetComponent<GameManagerAnim>().AddSMAnim(new Vector3(float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture), 0), int.Parse(ids[i]));
+			float scale = float.Parse(scales[i], CultureInfo.InvariantCulture);
+			((GameObject)GameManagerAnim.allStickers[GameManagerAnim.allStickers.Count - 1]).transform.localScale = new Vector3(scale, scale, scale);
+		}
 	}
 
 	/// <summary>
@@ -162,10 +172,21 @@ public class DrawAndColor : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Keeps the drawing for when the canvas starts again (OnLoadMain sends this before leaving).
+	/// Keeps the drawing and its stickers (kind, position, scale; ';'-separated) for when the canvas
+	/// starts again (OnLoadMain sends this before leaving).
 	/// </summary>
 	public void SaveRelevantData (bool e) {
 		PlayerPrefs.SetString("SavedBackgroundImage", Convert.ToBase64String(baseTex.EncodeToPNG()));
+		string ids = "", positions = "", scales = "";
+		foreach (GameObject s in GameManagerAnim.allStickers)
+			if (s) {
+				ids += s.GetComponent<DragAndBlock>().id + ";";
+				positions += s.transform.position.x.ToString(CultureInfo.InvariantCulture) + "," + s.transform.position.y.ToString(CultureInfo.InvariantCulture) + ";";
+				scales += s.transform.localScale.x.ToString(CultureInfo.InvariantCulture) + ";";
+			}
+		PlayerPrefs.SetString("SavedStickers", ids);
+		PlayerPrefs.SetString("SavedStickerPositions", positions);
+		PlayerPrefs.SetString("SavedStickerScales", scales);
 	}
 
 	protected virtual void ShowGUI (bool show) { showGUI = show; }

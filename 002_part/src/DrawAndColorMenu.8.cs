@@ -201,8 +201,9 @@ public partial class DrawAndColorMenu : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The back button: from a list of stickers to their menu, from a tool's drawer to the tools, from the tools or an activity's drawer
-	/// to the activities, and from the activities home.
+	/// The back button: from a list of stickers to their menu, from a tool's drawer to the tools,
+	/// from the tools (by the main screen) or an activity's drawer to the activities, and from the
+	/// activities home.
 	/// </summary>
 	void Back()
 	{
@@ -221,6 +222,8 @@ public partial class DrawAndColorMenu : MonoBehaviour
 		}
 		else if (currentOption != 0)
 		{
+			// Leaving a canvas's tools goes back to the main screen, which keeps the drawing.
+			if (currentOption == -1) OnLoadMain();
 			currentOption = 0;
 			GetTextures_Main_Drawer();
 		}
