@@ -84,7 +84,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 				else if (currentSubOption == -1) ToolsItem(ItemAt(DAC_BaseY, 60, fingerPos));
 				else if (currentSubOption == 8) SavedPicture(fingerPos);
 				else if (currentSubOption == 7) Sticker(fingerPos);
-				else if (showSelectedTool && currentSubOption != 7)
+				else if (showSelectedTool)
 				{
 					// The colours of the open tool: the block of selectedToolPos its handler chose.
 					int first = selectedToolIndex < 9 ? 1 : selectedToolIndex < 33 ? 9 : selectedToolIndex < 43 ? 33 : 43;
@@ -94,6 +94,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 						{
 							selectedToolIndex = i;
 							PickColour(image, fingerPos);
+							break;
 						}
 				}
 				break;
