@@ -89,7 +89,6 @@ public static class Program
                 Console.WriteLine("-- level " + Application.loadedLevelName);
                 foreach (var d in GUI.LastFrame) Console.WriteLine(d);
                 break;
-            case "level": Engine.LoadNow(line.Substring(6), false); Engine.Run(2); break;
             case "quit": return false;
             default: Console.WriteLine("unknown command: " + p[0]); break;
         }

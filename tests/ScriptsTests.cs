@@ -58,7 +58,7 @@ public class ScriptsTests : GameTest, IDisposable
         var gm = Drop<GameManagerAnim>("GameManagerAnim", g =>
         {
             g.animPrefab = Engine.Template(Levels.Obj("Sticker"));
-            Levels.Add<DragAndBlock>(g.animPrefab); Levels.Add<AudioSource>(g.animPrefab); Levels.Add<PinchRotationSample>(g.animPrefab);
+            Levels.Add<DragAndBlock>(g.animPrefab); Levels.Add<Drag>(g.animPrefab); Levels.Add<AudioSource>(g.animPrefab); Levels.Add<PinchRotationSample>(g.animPrefab);
             g.animSpriteManager = Levels.Add<SpriteManager>(Levels.Obj("Stickers"));
             g.audio = new[] { new AudioClip { name = "sticker0" } };
         }, "AnimManager");
