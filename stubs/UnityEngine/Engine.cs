@@ -39,7 +39,7 @@ namespace UnityEngine
             foreach (var g in Objects) { g.destroyed = true; foreach (var c in g.components) c.destroyed = true; }   // the old world is gone: its plug-in listeners are skipped
             Objects.Clear(); awake.Clear(); started.Clear(); pendingAwake.Clear(); destroyQueue.Clear();
             routines.Clear(); invocations.Clear(); building = 0; pendingLevel = null; QuitRequested = false;
-            FrameCount = 0; Time.time = 0; LastLoadedLevel = ""; Generation++;
+            FrameCount = 0; Time.time = 0; LastLoadedLevel = ""; Generation++; Microphone.InputLevel = 0;
             Application.persistentDataPath = dataFolder;
             Resources.Folder = resourcesFolder;
             PlayerPrefs.Load();
