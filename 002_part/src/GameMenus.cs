@@ -957,7 +957,7 @@ public class GameMenus : MonoBehaviour
 
 				score.name = gm.player1Name;
 				score.score = Game.p1Time;
-				avatarPath = PlayerPrefs.GetString(RuntimeServices.op_Addition("avatarID", gm.pos1));
+				avatarPath = PlayerPrefs.GetInt(RuntimeServices.op_Addition("avatarID", gm.pos1)).ToString();
 				if (avatarPath != string.Empty)
 				{
 					score.avatar = avatarPath;
@@ -981,13 +981,15 @@ public class GameMenus : MonoBehaviour
 			{
 				score.name = gm.player1Name;
 				score.score = Game.p1Time;
+				gm.winnerPos = gm.pos1;
 			}
 			else
 			{
 				score.name = gm.player2Name;
 				score.score = Game.p2Time;
+				gm.winnerPos = gm.pos2;
 			}
-			avatarPath = PlayerPrefs.GetString(RuntimeServices.op_Addition("avatarID", gm.winnerPos));
+			avatarPath = PlayerPrefs.GetInt(RuntimeServices.op_Addition("avatarID", gm.winnerPos)).ToString();
 			if (avatarPath != string.Empty)
 			{
 				score.avatar = avatarPath;
