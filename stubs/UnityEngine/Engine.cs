@@ -34,7 +34,7 @@ namespace UnityEngine
         /// <summary>Drops every object and all state: a fresh start (tests call it).</summary>
         public static void Reset(string dataFolder, string resourcesFolder)
         {
-            foreach (var g in Objects) { g.destroyed = true; foreach (var c in g.components) c.destroyed = true; }   // so the plug-ins' events skip them
+            foreach (var g in Objects) { g.destroyed = true; foreach (var c in g.components) c.destroyed = true; }   // the old world is gone: its plug-in listeners are skipped
             Objects.Clear(); awake.Clear(); started.Clear(); pendingAwake.Clear(); destroyQueue.Clear();
             routines.Clear(); invocations.Clear(); building = 0; pendingLevel = null; QuitRequested = false;
             FrameCount = 0; Time.time = 0; LastLoadedLevel = "";
