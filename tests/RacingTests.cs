@@ -103,7 +103,6 @@ public class RacingTests : GameTest
             foreach (var c in new[] { "click 815 525", "click 1020 615", "click 1020 615", "click 380 455" }) Do(c);
         }
         // After a restart a new time joins the kept ones and the slowest drops out.
-        Start();
         EnterRacing();
         OnePlayer("click 730 340");
         times.Add(Race(45));
