@@ -189,7 +189,7 @@ namespace UnityEngine
         }
 
         // ---- coroutines and Invoke ----
-        class Routine { public MonoBehaviour owner; public Stack<IEnumerator> stack = new Stack<IEnumerator>(); public object wait; public float until; public Coroutine handle; public IEnumerator root; public string method; }
+        class Routine { public MonoBehaviour owner; public Stack<IEnumerator> stack = new Stack<IEnumerator>(); public object wait; public float until; public Coroutine handle; public IEnumerator root; public string method; public int frame; }
         class Invocation { public MonoBehaviour owner; public string method; public float at, rate; }
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator e)
@@ -229,6 +229,7 @@ namespace UnityEngine
                 var cur = top.Current;
                 if (cur is IEnumerator nested) { r.stack.Push(nested); continue; }
                 r.wait = cur;
+                r.frame = FrameCount;   // a yield resumes in a later frame, as in Unity (a load asked for now has happened by then)
                 if (cur is WaitForSeconds ws) r.until = Time.time + ws.seconds;
                 return;
             }
@@ -239,7 +240,7 @@ namespace UnityEngine
             foreach (var r in routines.ToArray())
             {
                 if (r.owner.destroyed || !r.owner.gameObject.activeInHierarchy) { routines.Remove(r); r.handle.done = true; continue; }
-                if (!Ready(r)) continue;
+                if (r.frame == FrameCount || !Ready(r)) continue;
                 Advance(r);
                 if (r.stack.Count == 0) routines.Remove(r);
             }
