@@ -19,7 +19,8 @@ public class RacingTests : GameTest
         File.WriteAllBytes(Path.Combine(Res, "Racing/Tracks/5+/1map.png"), t.EncodeToPNG());
     }
 
-    /// <summary>Starts the game and runs the menu's OnLoadRacing (age 5, difficulty 1) inside a frame, as the drawer's tap does.</summary>
+    /// <summary>Starts the game and runs the menu's OnLoadRacing (age 5, difficulty 1) inside a frame, as the drawer's tap does.
+    /// Only that coroutine of the menu runs here (disabled: its Start needs the main level).</summary>
     void EnterRacing()
     {
         Start();
