@@ -9,7 +9,7 @@ public static partial class Levels
 {
     static void Build_Discover()
     {
-        Add<CheckCalibarion2>(Obj("Checker", "Checker"));
+        Checker();
         var go = Obj("Discover", "Discover");
         Add<AudioSource>(go);
         var d = Add<Discover>(go);

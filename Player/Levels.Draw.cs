@@ -20,7 +20,7 @@ public static partial class Levels
     {
         var camera = GameObject.FindWithTag("MainCamera");
         Add<ScreenRecorderDelegate>(camera); Add<TargetTextureBlitter>(camera); Add<ScreenRecorder>(camera);
-        Add<CheckCalibarion2>(Obj("Checker", "Checker"));
+        Checker();
         var main = Obj("MainScreen", "Main");
         Add<MainScreen>(main).backgroundGUITexture = Add<GUITexture>(Obj("Background"));
         var draw = Obj("Draw", "Draw");

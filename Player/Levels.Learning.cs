@@ -6,7 +6,7 @@ public static partial class Levels
 {
     static void Build_Learning()
     {
-        Add<CheckCalibarion2>(Obj("Checker", "Checker"));
+        Checker();
         Add<Popup>(Obj("Popup"));
         var go = Obj("Learning", "Learning");
         Add<AudioSource>(go);

@@ -231,6 +231,7 @@ namespace UnityEngine
                 var cur = top.Current;
                 if (cur is IEnumerator nested) { r.stack.Push(nested); continue; }
                 r.wait = cur;
+                r.frame = FrameCount;   // a yield resumes in a later frame, as in Unity (a load asked for now has happened by then)
                 if (cur is WaitForSeconds ws) r.until = Time.time + ws.seconds;
                 return;
             }
