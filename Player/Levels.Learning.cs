@@ -1,5 +1,5 @@
 // Level "Learning": the letter tracing and quiz scene (object tagged "Learning"), its calibration checker,
-// the buy popup it raises, and the GUITextures it lays out (background, question, second question, five slots).
+// and the GUITextures it lays out (background, question, second question, five slots).
 using UnityEngine;
 
 public static partial class Levels
@@ -7,7 +7,6 @@ public static partial class Levels
     static void Build_Learning()
     {
         Checker();
-        Add<Popup>(Obj("Popup"));
         var go = Obj("Learning", "Learning");
         Add<AudioSource>(go);
         var learning = Add<Learning>(go);

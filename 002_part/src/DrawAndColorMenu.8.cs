@@ -18,6 +18,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 	{
 		fingerPos.y = (float)resolution.y - fingerPos.y;
 		if (CalibrationCheck.calib) return;
+		if (new Rect(21 * scaleX, 742 * scaleY, 80 * scaleX, 50 * scaleY).Contains(fingerPos)) return;   // the open/close button's own (OnGUI)
 		if ((DAC_Enabled || Col_Enabled) && undoRect.Contains(fingerPos)) { OnUndoButton(); return; }
 		if (!open || !transitionComplete || fingerPos.x > drawerX + 375 * scaleX) return;
 		if (new Rect(drawerX + 57 * scaleX, 50 * scaleY, 65 * scaleX, 45 * scaleY).Contains(fingerPos)) { Back(); return; }
