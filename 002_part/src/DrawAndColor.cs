@@ -210,12 +210,11 @@ public class DrawAndColor : MonoBehaviour {
 
 	/// <summary>
 	/// Writes the picture (drawing over its background, or over white) as
-	/// &lt;data folder&gt;/&lt;user&gt;/&lt;time&gt;_BIG.png and a 200x120 _THUMB.png, where the gallery looks.
+	/// &lt;data folder&gt;/&lt;user&gt;/&lt;time&gt;_BIG.png and a 200x120 _THUMB.png, in the user folder the
+	/// menu's gallery reads.
 	/// </summary>
 	protected string Save () {
-		string user = PlayerPrefs.GetString("activeNickName");
-		if (user.Equals("0-5")) user = "Def1";
-		else if (user.Equals("5plus")) user = "Def2";
+		string user = GameObject.FindWithTag("DrawAndColorMenu").GetComponent<DrawAndColorMenu>()._userId;
 		string name = Application.persistentDataPath + "/" + user + "/" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
 		Directory.CreateDirectory(Path.GetDirectoryName(name));
 		int w = baseTex.width, h = baseTex.height;

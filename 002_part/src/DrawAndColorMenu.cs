@@ -128,7 +128,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 	
 	private int age;
 	
-	private string _userId;
+	public string _userId;
 	
 	private bool DAC_Enabled = false;
 	private bool Main_Enabled = true; 
