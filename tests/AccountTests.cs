@@ -10,10 +10,9 @@ public class AccountTests : GameTest
     // (the download manager is gone); with anna, a third stored user "Anna" with a folder, selected.
     void StartAtAccounts(bool anna)
     {
-        Environment.SetEnvironmentVariable("LC_ALL", null);
-        Environment.SetEnvironmentVariable("LANG", "en_US.UTF-8");
+        Language("en_US.UTF-8");
         Start();
-        UnityEngine.Object.DestroyImmediate(GameObject.Find("DownloadManager"));
+        Downloaded();
         Engine.LoadNow("CoverScreen", false);
         Engine.Run(2);
         if (anna)

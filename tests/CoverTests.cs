@@ -9,10 +9,9 @@ public class CoverTests : GameTest
     // manager destroys itself when it is done, and until then it holds back the Demo button.
     void StartAtCover(string lang)
     {
-        Environment.SetEnvironmentVariable("LC_ALL", null);
-        Environment.SetEnvironmentVariable("LANG", lang);
+        Language(lang);
         Start();
-        UnityEngine.Object.DestroyImmediate(GameObject.Find("DownloadManager"));
+        Downloaded();
         Engine.LoadNow("CoverScreen", false);
         Engine.Run(2);
     }

@@ -52,8 +52,7 @@ public class DiscoverTests : GameTest
         Assert.Null(Shown("Score0"));
         Assert.Contains("Backgrounds/5-/", Shown("Background").name);
 
-        Environment.SetEnvironmentVariable("LC_ALL", null);
-        Environment.SetEnvironmentVariable("LANG", "en_US.UTF-8");
+        Language("en_US.UTF-8");
         Start();
         PlayerPrefs.SetInt("activeAge", 5);
         Engine.LoadNow("Discover", false);

@@ -11,15 +11,7 @@ public class DownloadTests : GameTest, IDisposable
 {
     readonly string site = Directory.CreateTempSubdirectory("game-site").FullName;
 
-    public DownloadTests() { Fresh(); }
-    public new void Dispose() { Fresh(); try { Directory.Delete(site, true); } catch (IOException) { } base.Dispose(); }
-
-    /// <summary>The download's statics as a new process has them.</summary>
-    static void Fresh()
-    {
-        DownloadManager.downloadPopupActive = DownloadManagerJS.downloadPopupActive = true;
-        DownloadManager.downloadEnded = DownloadManagerJS.downloadEnded = false;
-    }
+    public new void Dispose() { try { Directory.Delete(site, true); } catch (IOException) { } base.Dispose(); }
 
     /// <summary>Puts version.txt and a Resources.zip holding the entries on the site.</summary>
     void Site(params (string name, byte[] data)[] entries)

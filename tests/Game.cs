@@ -33,6 +33,14 @@ public abstract class GameTest : IDisposable
         Engine.LoadNow(level, false);
         Engine.Run(2);
     }
+    /// <summary>The device language the next start reads (java/util/Locale from LANG).</summary>
+    protected static void Language(string lang)
+    {
+        Environment.SetEnvironmentVariable("LC_ALL", null);
+        Environment.SetEnvironmentVariable("LANG", lang);
+    }
+    /// <summary>The resources count as downloaded: the download manager is gone, as it goes when its download ends.</summary>
+    protected static void Downloaded() { UnityEngine.Object.DestroyImmediate(GameObject.Find("DownloadManager")); }
     protected static void Do(string command) { Program.Command(command); }
     protected static string Screen() { return string.Join("\n", GUI.LastFrame.Select(d => d.ToString())); }
     public void Dispose() { try { Directory.Delete(Data, true); Directory.Delete(Res, true); } catch (IOException) { } }

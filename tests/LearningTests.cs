@@ -13,12 +13,10 @@ public class LearningTests : GameTest
     // Starts the game (English), then does what the menu's OnLoadLearning does: loads "Learning" and sends StartScene(game).
     void Open(int game, int age, string data = null)
     {
-        Environment.SetEnvironmentVariable("LC_ALL", null);
-        Environment.SetEnvironmentVariable("LANG", "en_US.UTF-8");
-        i18n.hasLowerCase = true; // as at a fresh launch (i18n.Start only ever clears it)
+        Language("en_US.UTF-8");
         Program.Start(data ?? Data, Res);
         Engine.Run(2);
-        UnityEngine.Object.DestroyImmediate(GameObject.Find("DownloadManager")); // gone, as once the resources are downloaded
+        Downloaded();
         PlayerPrefs.SetInt("activeAge", age);
         Engine.LoadNow("Learning", false);
         UnityEngine.Object.DontDestroyOnLoad(Levels.Obj("DrawAndColorMenu", "DrawAndColorMenu")); // the menu, kept from the main screen

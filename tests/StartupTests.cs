@@ -7,8 +7,7 @@ public class StartupTests : GameTest
 {
     void StartIn(string lang)
     {
-        Environment.SetEnvironmentVariable("LC_ALL", null);
-        Environment.SetEnvironmentVariable("LANG", lang);
+        Language(lang);
         Start();
     }
 
