@@ -441,10 +441,10 @@ public class DemoGameManager : MonoBehaviour {
 		// 800-pixel-high screen, a tap 100 pixels above the bottom becomes y = 700.
 		fingerPos.y = resolution.y -fingerPos.y;
 		
-		// Taps are ignored while the Checker object's CheckCalibarion2 reports calib. That object
+		// Taps are ignored while the Checker object's CheckCalibration reports calib. That object
 		// must exist in the scene, or Start leaves checker null and this line throws on the first
 		// tap.
-		if (!checker.GetComponent<CheckCalibarion2>().calib)
+		if (!checker.GetComponent<CheckCalibration>().calib)
 		{
 			// HOME BUTTON
 			if( target[0].Contains(fingerPos) ) { Application.LoadLevel("CoverScreen"); }

@@ -251,7 +251,7 @@ public class CalibrationScreen : UnityEngine.MonoBehaviour
           {
             bool getMaxNotOk;
             // The pressed level counts as valid only if it exceeds min by a relative margin and
-            // also by an absolute margin. Kurio4S uses half the margins of other devices: 5% and
+            // also by an absolute margin. Drarerex4S uses half the margins of other devices: 5% and
             // 0.025 instead of 10% and 0.05. For example, with min 0.2 on another device, max must
             // be above 0.25.
             if ((CheckCustomDevice.Drarerex == DrarerexDevices.Drarerex4S))

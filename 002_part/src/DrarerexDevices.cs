@@ -1,2 +1,7 @@
 // The custom devices CheckCustomDevice recognises; an undetected device reads as None.
-public enum DrarerexDevices { None, Drarerex4S, Drarerex7S }
+public enum DrarerexDevices
+{
+	None,
+	Drarerex4S,
+	Drarerex7S
+}

@@ -45,8 +45,8 @@ public partial class Learning : MonoBehaviour {
     }
 
     /// <summary>
-    /// Ends a recording, restores the pen microphone, moves the file into place and reloads it as
-    /// the cached clip. On success the mic icon is shown again; on failure the no-mic icon stays
+    /// Ends a recording, restores the pen microphone, moves the file into place if the finish event
+    /// has not moved it already, and reloads it as the cached clip. On success the mic icon is shown again; on failure the no-mic icon stays
     /// and the cache is cleared.
     /// </summary>
     public IEnumerator stopRec()
@@ -59,7 +59,7 @@ public partial class Learning : MonoBehaviour {
         Resources.UnloadAsset(micTex);
         micTex = DeviceResources.Load("Resources/Letters/nomic.png");
         // Gives the recorder a second to finish writing the file before the pen microphone is
-        // restarted and the file is moved.
+        // restarted and the file is looked for.
         yield return new WaitForSeconds(1);
         Debug.Log("recording finished");
         PenVolumeSensor.startMic();
@@ -76,10 +76,10 @@ public partial class Learning : MonoBehaviour {
         // left it is moved. File.Move throws if the destination already exists, so the previous take
         // for this letter is deleted first.
         if (finalPath != tbTrimedPath && System.IO.File.Exists (finalPath)) {
-        if (System.IO.File.Exists (tbTrimedPath)) {
-            System.IO.File.Delete (tbTrimedPath);
-        }
-        System.IO.File.Move (finalPath, tbTrimedPath);
+            if (System.IO.File.Exists (tbTrimedPath)) {
+                System.IO.File.Delete (tbTrimedPath);
+            }
+            System.IO.File.Move (finalPath, tbTrimedPath);
         }
         string filename = "file:///" + tbTrimedPath;
         WWW www = new WWW (filename);
@@ -239,8 +239,13 @@ public partial class Learning : MonoBehaviour {
         Debug.Log("stopRecordingFailedEvent: " + param);
     }
 
-    // The recorder's finish event is a string handler: it runs the coroutine below.
-    public void stopRecordingFinished(string param) { StartCoroutine(stopRecordingFinishedEvent(param)); }
+    /// <summary>
+    /// The recorder's finish event is a string handler: it runs the coroutine below.
+    /// </summary>
+    public void stopRecordingFinished(string param)
+    {
+        StartCoroutine(stopRecordingFinishedEvent(param));
+    }
 
     /// <summary>
     /// The recorder's finish callback. param is the path the recorder wrote to, and the file is
@@ -251,12 +256,12 @@ public partial class Learning : MonoBehaviour {
         Debug.Log("stopRecordingFinishedEvent: " + param);
         string destinationPath = Application.persistentDataPath + "/" + Localization.alphabet[currentLetter].ToLower () + "-sound.wav";
         if (param != destinationPath) {
-        if (System.IO.File.Exists (destinationPath)) {
-            System.IO.File.Delete (destinationPath);
-        }
-        // Move throws if param does not exist, and the coroutine then ends without updating the
-        // icon or the clip.
-        System.IO.File.Move (param, destinationPath);
+            if (System.IO.File.Exists (destinationPath)) {
+                System.IO.File.Delete (destinationPath);
+            }
+            // Move throws if param does not exist, and the coroutine then ends without updating the
+            // icon or the clip.
+            System.IO.File.Move (param, destinationPath);
         }
         WWW www = new WWW ("file:///" + destinationPath);
         yield return www;

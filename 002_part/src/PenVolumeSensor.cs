@@ -198,7 +198,7 @@ public class PenVolumeSensor : UnityEngine.MonoBehaviour
             }
           }
           // Maps min..max to 0..100, clamped, then applies a per-device curve to 0..10. Other
-          // Kurio models keep the 0..100 value.
+          // Drarerex models keep the 0..100 value.
           BelsaRelVolume = NormalizeData(newVolume, minValue, maxValue, 0, 100);
           if (((CheckCustomDevice.Drarerex == DrarerexDevices.Drarerex4S) || (CheckCustomDevice.Drarerex == DrarerexDevices.Drarerex7S)))
           {

@@ -1,2 +1,8 @@
 // AndroidDevice2's verdict on this device's compatibility.
-public enum ResultType { PerfectDevice, GoodDevice, BadDevice, NonCompatibleDevice }
+public enum ResultType
+{
+	PerfectDevice,
+	GoodDevice,
+	BadDevice,
+	NonCompatibleDevice
+}
