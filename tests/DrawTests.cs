@@ -116,4 +116,18 @@ public class DrawTests : GameTest
         Do("click 200 160");               // racing
         Assert.Equal("Racing", Application.loadedLevelName);
     }
+
+    [Fact]
+    public void ALockedRowIsRefusedWhereverItIsTappedAndAnOpenRowOnTheNextImageReacts()
+    {
+        Load("BelsaRel");
+        PlayerPrefs.SetInt("activeAge", 5);
+        Load("BelsaRel");
+        Engine.Run(30);
+        Do("click 190 540");               // learning: LearningDisabled (y 0-575), then Learning2
+        Do("click 190 650");               // the numbers row starts on LearningDisabled: refused below 575 too
+        Assert.Equal("BelsaRel", Application.loadedLevelName);
+        Do("click 190 750");               // the last row, on Learning2
+        Assert.Equal("Learning", Application.loadedLevelName);
+    }
 }
