@@ -10,9 +10,6 @@ namespace UnityEngine
     public class Camera : Behaviour
     {
         public RenderTexture targetTexture;
-        public float orthographicSize = 5, fieldOfView = 60, depth;
-        public bool orthographic;
-        public Color backgroundColor;
         public static Camera main
         {
             get
@@ -23,39 +20,21 @@ namespace UnityEngine
         }
         public Vector3 ScreenToWorldPoint(Vector3 p) { return p; }
         public Vector3 WorldToScreenPoint(Vector3 p) { return p; }
-        public Ray ScreenPointToRay(Vector3 p) { return new Ray(new Vector3(p.x, p.y, -1000), Vector3.forward); }
-        public void Render() { }
     }
-    public class Shader : Object { public static Shader Find(string name) { return new Shader { name = name }; } }
     public class Material : Object
     {
         public Texture mainTexture;
-        public Color color = Color.white;
-        public Shader shader;
-        public Material() { }
-        public Material(Shader s) { shader = s; }
     }
-    public class Renderer : Component { public bool enabled = true; public Material material = new Material(); public Material sharedMaterial; }
-    public class MeshRenderer : Renderer { }
+    public class Renderer : Component { public Material material = new Material(); }
     public class GUIElement : Behaviour { }
-    public class GUITexture : GUIElement { public Texture texture; public Color color = Color.gray; public Rect pixelInset; }
-    public class Collider : Component { public bool enabled = true; }
-    public class BoxCollider : Collider { }
-    public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
-    public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
-    public class Rigidbody : Component
-    {
-        public Vector3 velocity;
-        public bool isKinematic, useGravity = true;
-        public void AddForce(Vector3 f) { velocity += f; }
-    }
+    public class GUITexture : GUIElement { public Texture texture; public Rect pixelInset; }
+    public class Collider : Component { }
+    public enum CollisionFlags { None = 0 }
+    public class Rigidbody : Component { }
     /// <summary>No physics: Move displaces the object as given.</summary>
     public class CharacterController : Collider
     {
-        public bool isGrounded = true;
-        public Vector3 velocity;
-        public CollisionFlags Move(Vector3 motion) { transform.position += motion; velocity = motion / Time.deltaTime; return CollisionFlags.None; }
-        public bool SimpleMove(Vector3 speed) { Move(speed * Time.deltaTime); return true; }
+        public CollisionFlags Move(Vector3 motion) { transform.position += motion; return CollisionFlags.None; }
     }
 
     public class AudioClip : Object
@@ -69,22 +48,15 @@ namespace UnityEngine
             for (int i = 0; i < buffer.Length; i++) buffer[i] = data == null || data.Length == 0 ? 0 : data[(offsetSamples + i) % data.Length];
             return true;
         }
-        public bool SetData(float[] buffer, int offsetSamples)
-        {
-            if (data == null) return false;
-            for (int i = 0; i < buffer.Length; i++) data[(offsetSamples + i) % data.Length] = buffer[i];
-            return true;
-        }
         public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool _3D, bool stream) { return new AudioClip { name = name, data = new float[lengthSamples * channels], channels = channels, frequency = frequency }; }
     }
     /// <summary>Plays silently, but tracks clip, time and isPlaying.</summary>
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
-        public float volume = 1, pitch = 1, pan;
-        public bool loop, mute, playOnAwake = true;
+        public float volume = 1, pan;
+        public bool loop, mute;
         float started = -1;
-        public AudioClip lastOneShot;
         public bool isPlaying { get { return started >= 0 && clip != null && (loop || Time.time - started < clip.length); } }
         public float time
         {
@@ -100,13 +72,9 @@ namespace UnityEngine
             for (int i = 0; i < samples.Length; i++) samples[i] = mute ? buf[i] : buf[i] * volume;
         }
         public void Play() { started = Time.time; }
-        public void Play(ulong delay) { Play(); }
         public void Stop() { started = -1; }
-        public void Pause() { started = -1; }
-        public void PlayOneShot(AudioClip c) { lastOneShot = c; }
-        public void PlayOneShot(AudioClip c, float volumeScale) { lastOneShot = c; }
+        public void PlayOneShot(AudioClip c) { }
     }
-    public class AudioListener : Behaviour { public static float volume = 1; }
 
     /// <summary>The microphone's clip follows an input level that only a test sets (InputLevel).</summary>
     public static class Microphone
@@ -114,7 +82,6 @@ namespace UnityEngine
         public static float InputLevel;
         static AudioClip clip;
         static float startedAt = -1;
-        public static string[] devices = { "Built-in Microphone" };
         public static AudioClip Start(string device, bool loop, int lengthSec, int frequency)
         {
             clip = AudioClip.Create("Microphone", lengthSec * frequency, 1, frequency, false, false);
@@ -122,7 +89,6 @@ namespace UnityEngine
             return clip;
         }
         public static void End(string device) { startedAt = -1; }
-        public static bool IsRecording(string device) { return startedAt >= 0; }
         /// <summary>Writes the samples recorded since the last call at the current level, and returns the write head.</summary>
         public static int GetPosition(string device)
         {
@@ -133,23 +99,18 @@ namespace UnityEngine
         }
     }
 
-    public enum QualityLevel { Fastest, Fast, Simple, Good, Beautiful, Fantastic }
+    public enum QualityLevel { Fastest, Fast, Good }
     public static class QualitySettings { public static QualityLevel currentLevel = QualityLevel.Good; }
-    public enum iPhoneGeneration { Unknown, iPhone, iPhone3G, iPhone3GS, iPodTouch1Gen, iPodTouch2Gen, iPodTouch3Gen, iPad1Gen, iPhone4, iPodTouch4Gen, iPad2Gen, iPhone4S, iPad3Gen, iPhone5, iPodTouch5Gen, iPadMini1Gen, iPad4Gen, iPhoneUnknown, iPadUnknown }
+    public enum iPhoneGeneration { Unknown, iPad1Gen }
     public static class iPhoneSettings { public static iPhoneGeneration generation = iPhoneGeneration.Unknown; }
     public static class SystemInfo
     {
         public static string deviceModel = Environment.MachineName;
-        public static string deviceUniqueIdentifier = Environment.MachineName;
-        public static string operatingSystem = Environment.OSVersion.ToString();
-        public static int systemMemorySize = 2048;
     }
     public static class Graphics
     {
         public static void DrawTexture(Rect r, Texture t) { GUI.DrawTexture(r, t); }
-        public static void Blit(Texture source, RenderTexture dest) { }
     }
-    public static class Handheld { public static void Vibrate() { } }
 
     public enum SystemLanguage
     {
@@ -159,7 +120,7 @@ namespace UnityEngine
     }
 
     /// <summary>Android's Java bridge: only java/util/Locale, answered from this machine's locale (LANG).</summary>
-    public class AndroidJavaObject : IDisposable
+    public class AndroidJavaObject
     {
         protected readonly string className;
         readonly CultureInfo culture;
@@ -193,8 +154,6 @@ namespace UnityEngine
             if (culture != null && method == "getLanguage") return (T)(object)culture.TwoLetterISOLanguageName;
             throw new NotSupportedException(className + "." + method);
         }
-        public void Call(string method, params object[] args) { }
-        public void Dispose() { }
     }
     public class AndroidJavaClass : AndroidJavaObject { public AndroidJavaClass(string className) : base(className) { } }
 }

@@ -16,7 +16,6 @@ namespace UnityEngine
         static readonly List<Component> pendingAwake = new List<Component>();
         static readonly List<(Object obj, float at)> destroyQueue = new List<(Object, float)>();
         static readonly List<Routine> routines = new List<Routine>();
-        static readonly List<Invocation> invocations = new List<Invocation>();
         static int building;
         static object pendingLevel;
         static bool pendingAdditive;
@@ -38,7 +37,7 @@ namespace UnityEngine
         {
             foreach (var g in Objects) { g.destroyed = true; foreach (var c in g.components) c.destroyed = true; }   // the old world is gone: its plug-in listeners are skipped
             Objects.Clear(); awake.Clear(); started.Clear(); pendingAwake.Clear(); destroyQueue.Clear();
-            routines.Clear(); invocations.Clear(); building = 0; pendingLevel = null; QuitRequested = false;
+            routines.Clear(); building = 0; pendingLevel = null; QuitRequested = false;
             FrameCount = 0; Time.time = 0; LastLoadedLevel = ""; Generation++; Microphone.InputLevel = 0;
             Application.persistentDataPath = dataFolder;
             Resources.Folder = resourcesFolder;
@@ -79,15 +78,15 @@ namespace UnityEngine
             foreach (var c in pendingAwake.ToArray())
                 if (!c.destroyed && c.gameObject.activeInHierarchy) { pendingAwake.Remove(c); AwakeNow(c); }
         }
-        internal static void Activated(GameObject g) { FlushAwake(); foreach (var c in g.components.ToArray()) if (awake.Contains(c) && c is Behaviour b && b.enabled) Send(c, "OnEnable", null, false); }
+        internal static void Activated(GameObject g) { FlushAwake(); foreach (var c in g.components.ToArray()) if (awake.Contains(c) && c is Behaviour b && b.enabled) Send(c, "OnEnable", null); }
         internal static bool IsAwake(Component c) { return awake.Contains(c); }
         static void AwakeNow(Component c)
         {
             if (!(c is MonoBehaviour)) { awake.Add(c); return; }
             awake.Add(c);
-            Send(c, "Main", null, false);
-            Send(c, "Awake", null, false);
-            if (((Behaviour)c).enabled) Send(c, "OnEnable", null, false);
+            Send(c, "Main", null);
+            Send(c, "Awake", null);
+            if (((Behaviour)c).enabled) Send(c, "OnEnable", null);
         }
 
         static MethodInfo FindMethod(Type t, string name, object value)
@@ -120,7 +119,7 @@ namespace UnityEngine
         }
 
         /// <summary>Sends a message to one component; true when it has a receiver.</summary>
-        public static bool Send(Component c, string name, object value, bool message)
+        public static bool Send(Component c, string name, object value)
         {
             if (!(c is MonoBehaviour mb)) return false;
             if (FindMethod(c.GetType(), name, value) == null) return false;
@@ -181,31 +180,24 @@ namespace UnityEngine
             if (c.destroyed) return;
             if (active && awake.Contains(c))
             {
-                if (c is Behaviour b && b.enabled) Send(c, "OnDisable", null, false);
-                Send(c, "OnDestroy", null, false);
+                if (c is Behaviour b && b.enabled) Send(c, "OnDisable", null);
+                Send(c, "OnDestroy", null);
             }
             c.destroyed = true;
             routines.RemoveAll(r => r.owner == c);
-            invocations.RemoveAll(i => i.owner == c);
             awake.Remove(c); started.Remove(c);
         }
 
-        // ---- coroutines and Invoke ----
-        class Routine { public MonoBehaviour owner; public Stack<IEnumerator> stack = new Stack<IEnumerator>(); public object wait; public float until; public Coroutine handle; public IEnumerator root; public string method; public int frame; }
-        class Invocation { public MonoBehaviour owner; public string method; public float at, rate; }
+        // ---- coroutines ----
+        class Routine { public MonoBehaviour owner; public Stack<IEnumerator> stack = new Stack<IEnumerator>(); public object wait; public float until; public Coroutine handle; public int frame; }
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator e)
         {
-            var r = new Routine { owner = owner, handle = new Coroutine(), root = e, method = e.GetType().Name, frame = FrameCount };
+            var r = new Routine { owner = owner, handle = new Coroutine(), frame = FrameCount };
             r.stack.Push(e);
             Advance(r);
             if (r.stack.Count > 0) routines.Add(r);
             return r.handle;
-        }
-        internal static void StopCoroutines(MonoBehaviour owner, object which)
-        {
-            foreach (var r in routines.Where(r => r.owner == owner && (which == null || r.root == which || (which is string s && r.method.Contains("<" + s + ">")))).ToList())
-            { r.stack.Clear(); r.handle.done = true; routines.Remove(r); }
         }
         static bool Ready(Routine r)
         {
@@ -215,7 +207,6 @@ namespace UnityEngine
                 case WaitForSeconds _: return Time.time >= r.until - 1e-5f;
                 case WWW w: return w.isDone;
                 case Coroutine c: return c.done;
-                case AsyncOperation a: return a.isDone;
                 default: return true;
             }
         }
@@ -247,18 +238,6 @@ namespace UnityEngine
                 if (r.stack.Count == 0) routines.Remove(r);
             }
         }
-        internal static void Invoke(MonoBehaviour owner, string method, float time, float rate) { invocations.Add(new Invocation { owner = owner, method = method, at = Time.time + time, rate = rate }); }
-        internal static void CancelInvoke(MonoBehaviour owner, string method) { invocations.RemoveAll(i => i.owner == owner && (method == null || i.method == method)); }
-        internal static bool IsInvoking(MonoBehaviour owner, string method) { return invocations.Any(i => i.owner == owner && i.method == method); }
-        static void RunInvocations()
-        {
-            foreach (var i in invocations.ToArray())
-            {
-                if (Time.time < i.at - 1e-5f) continue;
-                if (i.rate < 0) invocations.Remove(i); else i.at += i.rate;
-                if (!i.owner.destroyed) Send(i.owner, i.method, null, false);
-            }
-        }
 
         // ---- frames ----
         static IEnumerable<MonoBehaviour> Live()
@@ -267,7 +246,7 @@ namespace UnityEngine
                 .Where(c => !c.destroyed && c.enabled && awake.Contains(c) && c.gameObject.activeInHierarchy);
         }
 
-        /// <summary>Runs one frame: input, Start, Update, coroutines, LateUpdate, OnGUI, destruction, level loads.</summary>
+        /// <summary>Runs one frame: input, Start, Update, coroutines, OnGUI, destruction, level loads.</summary>
         public static void Step()
         {
             FrameCount++;
@@ -276,13 +255,11 @@ namespace UnityEngine
             FlushAwake();
             FrameStarted?.Invoke();
             foreach (var c in Live().ToList())
-                if (started.Add(c)) Send(c, "Start", null, false);
-            foreach (var c in Live().ToList()) if (started.Contains(c)) Send(c, "Update", null, false);
-            RunInvocations();
+                if (started.Add(c)) Send(c, "Start", null);
+            foreach (var c in Live().ToList()) if (started.Contains(c)) Send(c, "Update", null);
             RunRoutines();
-            foreach (var c in Live().ToList()) if (started.Contains(c)) Send(c, "LateUpdate", null, false);
             GUI.BeginFrame();
-            foreach (var c in Live().ToList()) if (started.Contains(c)) { GUI.Reset(); Send(c, "OnGUI", null, false); }
+            foreach (var c in Live().ToList()) if (started.Contains(c)) { GUI.Reset(); Send(c, "OnGUI", null); }
             GUI.EndFrame();
             foreach (var d in destroyQueue.Where(d => d.at <= Time.time + 1e-5f).ToList()) { destroyQueue.Remove(d); DestroyNow(d.obj); }
             if (pendingLevel != null) { var l = pendingLevel; pendingLevel = null; LoadNow(l, pendingAdditive); }
@@ -303,10 +280,8 @@ namespace UnityEngine
             }
             Log("level " + Levels[index].Key);
             Build(Levels[index].Value);
-            foreach (var c in Objects.ToArray().SelectMany(g => g.components.ToArray()).OfType<MonoBehaviour>().Where(c => awake.Contains(c)).ToList())
-                if (!additive) Send(c, "OnLevelWasLoaded", index, false);
         }
     }
 
-    public class AsyncOperation : YieldInstruction { public bool isDone = true; public float progress = 1; }
+    public class AsyncOperation : YieldInstruction { }
 }

@@ -4,20 +4,15 @@ using System.Collections.Generic;
 namespace UnityEngine
 {
     public enum KeyCode { None = 0, Backspace = 8, Return = 13, Escape = 27, Space = 32, Mouse0 = 323, Mouse1 = 324 }
-    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
     public struct Touch
     {
-        public int fingerId;
-        public Vector2 position, deltaPosition;
-        public TouchPhase phase;
-        public int tapCount;
-        public float deltaTime;
+        public Vector2 position;
     }
 
     public static class Input
     {
         static bool down, wasDown, nextDown;
-        static Vector3 pos, lastPos, nextPos;
+        static Vector3 pos, nextPos;
         static readonly HashSet<KeyCode> keys = new HashSet<KeyCode>(), nextKeys = new HashSet<KeyCode>(), lastKeys = new HashSet<KeyCode>();
         static string nextText = "";
 
@@ -30,7 +25,7 @@ namespace UnityEngine
         internal static void Reset() { down = wasDown = nextDown = false; keys.Clear(); nextKeys.Clear(); lastKeys.Clear(); nextText = inputString = ""; }
         internal static void BeginFrame()
         {
-            wasDown = down; lastPos = pos;
+            wasDown = down;
             down = nextDown; pos = nextPos;
             lastKeys.Clear(); lastKeys.UnionWith(keys);
             keys.Clear(); keys.UnionWith(nextKeys); nextKeys.Clear();
@@ -40,7 +35,6 @@ namespace UnityEngine
 
         public static Vector3 mousePosition { get { return pos; } }
         public static string inputString { get; private set; } = "";
-        public static bool anyKeyDown { get { return keys.Count > 0 || GetMouseButtonDown(0); } }
         public static bool GetMouseButton(int b) { return b == 0 && down; }
         public static bool GetMouseButtonDown(int b) { return b == 0 && down && !wasDown; }
         public static bool GetMouseButtonUp(int b) { return b == 0 && !down && wasDown; }
@@ -54,12 +48,6 @@ namespace UnityEngine
 
         /// <summary>The pointer is finger 0 while pressed (and on the frame it lifts).</summary>
         public static int touchCount { get { return down || wasDown ? 1 : 0; } }
-        public static Touch GetTouch(int i)
-        {
-            var phase = down && !wasDown ? TouchPhase.Began : !down ? TouchPhase.Ended : pos == lastPos ? TouchPhase.Stationary : TouchPhase.Moved;
-            return new Touch { fingerId = 0, position = pos, deltaPosition = pos - lastPos, phase = phase, tapCount = 1, deltaTime = Time.deltaTime };
-        }
-        public static Touch[] touches { get { return touchCount == 0 ? new Touch[0] : new[] { GetTouch(0) }; } }
-        public static bool multiTouchEnabled = true;
+        public static Touch GetTouch(int i) { return new Touch { position = pos }; }
     }
 }

@@ -12,7 +12,6 @@ namespace UnityEngine
         internal bool destroyed;
         private string objName = "";
         public virtual string name { get { return objName; } set { objName = value; } }
-        public HideFlags hideFlags;
 
         static bool Dead(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
         public static implicit operator bool(Object o) { return !Dead(o); }
@@ -25,7 +24,6 @@ namespace UnityEngine
         public override bool Equals(object o) { return o is Object other ? this == other : (o == null && Dead(this)); }
         public override int GetHashCode() { return base.GetHashCode(); }
         public override string ToString() { return name + " (" + GetType().Name + ")"; }
-        public int GetInstanceID() { return base.GetHashCode(); }
 
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
         public static void Destroy(Object obj, float t)
@@ -49,8 +47,6 @@ namespace UnityEngine
         }
     }
 
-    public enum HideFlags { None, HideInHierarchy, HideInInspector, DontSave, NotEditable, HideAndDontSave }
-
     public class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
@@ -58,7 +54,6 @@ namespace UnityEngine
         public string tag = "Untagged";
         public int layer;
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name, params Type[] types)
         {
             this.name = name;
@@ -67,9 +62,7 @@ namespace UnityEngine
             foreach (var t in types) AddComponent(t);
         }
 
-        public GameObject gameObject { get { return this; } }
         public Transform transform { get { return (Transform)components[0]; } }
-        public bool activeSelf { get { return selfActive; } }
         public bool activeInHierarchy
         {
             get
@@ -85,9 +78,8 @@ namespace UnityEngine
             if (selfActive == value) return;
             selfActive = value;
             if (value) Engine.Activated(this);
-            else foreach (var c in components.ToArray()) if (c is Behaviour b && b.enabled) Engine.Send(c, "OnDisable", null, false);
+            else foreach (var c in components.ToArray()) if (c is Behaviour b && b.enabled) Engine.Send(c, "OnDisable", null);
         }
-        public void SetActiveRecursively(bool value) { SetActive(value); }
 
         public Component AddComponent(Type type)
         {
@@ -107,40 +99,22 @@ namespace UnityEngine
 
         public Component GetComponent(Type type) { return components.FirstOrDefault(c => !c.destroyed && type.IsInstanceOfType(c)); }
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
-        public Component GetComponent(string className) { var t = Engine.FindType(className); return t == null ? null : GetComponent(t); }
         public Component[] GetComponents(Type type) { return components.Where(c => !c.destroyed && type.IsInstanceOfType(c)).ToArray(); }
         public T[] GetComponents<T>() { return GetComponents(typeof(T)).Cast<T>().ToArray(); }
-        public Component GetComponentInChildren(Type type)
-        {
-            var c = GetComponent(type);
-            if (c != null) return c;
-            foreach (var ch in transform.children) { c = ch.gameObject.GetComponentInChildren(type); if (c != null) return c; }
-            return null;
-        }
-        public T GetComponentInChildren<T>() { return (T)(object)GetComponentInChildren(typeof(T)); }
 
         public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
         public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
             bool received = false;
             foreach (var c in components.ToArray())
-                if (!c.destroyed && Engine.Send(c, methodName, value, true)) received = true;
+                if (!c.destroyed && Engine.Send(c, methodName, value)) received = true;
             if (!received && options == SendMessageOptions.RequireReceiver)
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
-        public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
-            foreach (var ch in transform.children.ToArray()) ch.gameObject.BroadcastMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
-        }
 
-        public Renderer renderer { get { return GetComponent<Renderer>(); } }
         public AudioSource audio { get { return GetComponent<AudioSource>(); } }
         public Camera camera { get { return GetComponent<Camera>(); } }
-        public GUITexture guiTexture { get { return GetComponent<GUITexture>(); } }
-        public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
 
         public static GameObject Find(string name)
         {
@@ -150,7 +124,6 @@ namespace UnityEngine
         public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
         public static GameObject FindGameObjectWithTag(string tag) { return Engine.Objects.FirstOrDefault(g => g.activeInHierarchy && g.tag == tag); }
         public static GameObject[] FindGameObjectsWithTag(string tag) { return Engine.Objects.Where(g => g.activeInHierarchy && g.tag == tag).ToArray(); }
-        public bool CompareTag(string t) { return tag == t; }
     }
 
     public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
@@ -160,27 +133,16 @@ namespace UnityEngine
         public GameObject gameObject { get; internal set; }
         public Transform transform { get { return gameObject.transform; } }
         public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
-        public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
-        public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
-        public Component GetComponent(string className) { return gameObject.GetComponent(className); }
-        public Component[] GetComponents(Type type) { return gameObject.GetComponents(type); }
-        public T GetComponentInChildren<T>() { return gameObject.GetComponentInChildren<T>(); }
         public void SendMessage(string methodName) { gameObject.SendMessage(methodName); }
         public void SendMessage(string methodName, object value) { gameObject.SendMessage(methodName, value); }
-        public void SendMessage(string methodName, SendMessageOptions options) { gameObject.SendMessage(methodName, options); }
         public void SendMessage(string methodName, object value, SendMessageOptions options) { gameObject.SendMessage(methodName, value, options); }
-        public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { gameObject.BroadcastMessage(methodName, value, options); }
-        public Renderer renderer { get { return gameObject.renderer; } }
         public AudioSource audio { get { return gameObject.audio; } }
         public Camera camera { get { return gameObject.camera; } }
-        public GUITexture guiTexture { get { return gameObject.guiTexture; } }
-        public Rigidbody rigidbody { get { return gameObject.rigidbody; } }
-        public bool CompareTag(string t) { return gameObject.tag == t; }
         public bool active { get { return gameObject.active; } set { gameObject.active = value; } }
     }
 
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         internal readonly List<Transform> children = new List<Transform>();
         private Transform parentT;
@@ -198,18 +160,10 @@ namespace UnityEngine
             set { localPosition = parentT == null ? value : value - parentT.position; }
         }
         public Quaternion rotation { get { return localRotation; } set { localRotation = value; } }
-        public Vector3 eulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value.x, value.y, value.z); } }
-        public Vector3 localEulerAngles { get { return eulerAngles; } set { eulerAngles = value; } }
         public Vector3 lossyScale { get { return localScale; } }
         public int childCount { get { return children.Count; } }
         public Transform GetChild(int i) { return children[i]; }
-        public Transform Find(string n) { return children.FirstOrDefault(c => c.name == n); }
-        public void Translate(Vector3 v) { localPosition += v; }
-        public void Translate(float x, float y, float z) { localPosition += new Vector3(x, y, z); }
         public Vector3 TransformDirection(Vector3 d) { return localRotation * d; }
-        public void Rotate(Vector3 e) { localRotation = localRotation * Quaternion.Euler(e.x, e.y, e.z); }
-        public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
-        public IEnumerator GetEnumerator() { return children.ToList().GetEnumerator(); }
     }
 
     public class Behaviour : Component
@@ -223,29 +177,14 @@ namespace UnityEngine
                 if (isEnabled == value) return;
                 isEnabled = value;
                 if (gameObject != null && gameObject.activeInHierarchy && Engine.IsAwake(this))
-                    Engine.Send(this, value ? "OnEnable" : "OnDisable", null, false);
+                    Engine.Send(this, value ? "OnEnable" : "OnDisable", null);
             }
         }
     }
 
     public class MonoBehaviour : Behaviour
     {
-        public bool useGUILayout = true;
         public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine); }
-        public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
-        public Coroutine StartCoroutine(string methodName, object value)
-        {
-            var r = Engine.Call(this, methodName, value) as IEnumerator;
-            return r == null ? null : StartCoroutine(r);
-        }
-        public void StopCoroutine(string methodName) { Engine.StopCoroutines(this, methodName); }
-        public void StopCoroutine(IEnumerator routine) { Engine.StopCoroutines(this, routine); }
-        public void StopAllCoroutines() { Engine.StopCoroutines(this, null); }
-        public void Invoke(string methodName, float time) { Engine.Invoke(this, methodName, time, -1); }
-        public void InvokeRepeating(string methodName, float time, float rate) { Engine.Invoke(this, methodName, time, rate); }
-        public void CancelInvoke() { Engine.CancelInvoke(this, null); }
-        public void CancelInvoke(string methodName) { Engine.CancelInvoke(this, methodName); }
-        public bool IsInvoking(string methodName) { return Engine.IsInvoking(this, methodName); }
         public static void print(object message) { Debug.Log(message); }
     }
 
@@ -257,5 +196,4 @@ namespace UnityEngine
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
     public sealed class WaitForEndOfFrame : YieldInstruction { }
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
 }

@@ -12,38 +12,25 @@ namespace UnityEngine
     {
         public static float time { get; internal set; }
         public static float deltaTime { get { return Engine.FrameTime; } }
-        public static float timeScale = 1;
-        public static float realtimeSinceStartup { get { return time; } }
-        public static float timeSinceLevelLoad { get { return time; } }
-        public static int frameCount { get { return Engine.FrameCount; } }
     }
 
     public static class Screen
     {
         public static int width = 1280, height = 800;
         public static int sleepTimeout;
-        public static ScreenOrientation orientation;
     }
-    public enum ScreenOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, AutoRotation }
     public static class SleepTimeout { public const int NeverSleep = -1, SystemSetting = -2; }
 
     public static class Application
     {
         public static string persistentDataPath = Path.GetTempPath();
         public static int targetFrameRate;
-        public static RuntimePlatform platform = RuntimePlatform.Android;
         public static string loadedLevelName { get { return Engine.LastLoadedLevel; } }
-        public static int loadedLevel { get { return Engine.Levels.FindIndex(l => l.Key == Engine.LastLoadedLevel); } }
         public static void LoadLevel(string name) { Engine.RequestLoad(name, false); }
-        public static void LoadLevel(int index) { Engine.RequestLoad(index, false); }
         public static void LoadLevelAdditive(string name) { Engine.RequestLoad(name, true); }
-        public static void LoadLevelAdditive(int index) { Engine.RequestLoad(index, true); }
         public static float GetStreamProgressForLevel(string name) { return 1; }
-        public static float GetStreamProgressForLevel(int index) { return 1; }
         public static void Quit() { Engine.QuitRequested = true; }
-        public static void OpenURL(string url) { Debug.Log("OpenURL " + url); }
     }
-    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer }
 
     /// <summary>Kept in a file in the data folder, so settings survive a restart.</summary>
     public static class PlayerPrefs
@@ -86,7 +73,6 @@ namespace UnityEngine
     {
         public static string Folder;
         static readonly string[] exts = { ".png", ".jpg", ".jpeg" };
-        public static Object Load(string path) { return Load(path, typeof(Texture2D)); }
         public static Object Load(string path, Type type)
         {
             if (type == typeof(AudioClip)) return new AudioClip { name = path };
@@ -102,7 +88,6 @@ namespace UnityEngine
             }
             return Texture2D.Blank(path);
         }
-        public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
         public static void UnloadAsset(Object asset) { }
         public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(); }
     }
@@ -113,10 +98,9 @@ namespace UnityEngine
         public static void LogWarning(object message) { Engine.Log("warning: " + message); }
         public static void LogError(object message) { Engine.Log("error: " + message); }
         public static void LogException(Exception e) { Engine.Log("exception: " + e); }
-        public static void DrawLine(Vector3 a, Vector3 b, Color c) { }
     }
 
-    /// <summary>file:// reads the file at once (a PNG decodes into texture); http(s) makes a real request.</summary>
+    /// <summary>file:// reads the file at once (a PNG or JPEG decodes into texture); http(s) makes a real request.</summary>
     public class WWW : IDisposable
     {
         public string url, error;
@@ -163,7 +147,6 @@ namespace UnityEngine
         public Texture2D textureNonReadable { get { return texture; } }
         public AudioClip GetAudioClip(bool threeD) { Wait(); return new AudioClip { name = url }; }
         public AudioClip GetAudioClip(bool threeD, bool stream) { return GetAudioClip(threeD); }
-        public AudioClip audioClip { get { return GetAudioClip(false); } }
         // A bundle's main asset: the picture its bytes decode to, else (a built bundle) a placeholder prefab named by the file.
         public AssetBundle assetBundle
         {
@@ -184,20 +167,16 @@ namespace UnityEngine
     public class AssetBundle : Object
     {
         public Object mainAsset;
-        public Object Load(string name) { return mainAsset; }
-        public Object Load(string name, Type type) { return mainAsset; }
+        public Object Load(string name) { return mainAsset.name == name ? mainAsset : null; }
         public void Unload(bool unloadAllLoadedObjects) { }
     }
 
     [AttributeUsage(AttributeTargets.Field)] public class SerializeField : Attribute { }
     [AttributeUsage(AttributeTargets.Field)] public class HideInInspector : Attribute { }
-    [AttributeUsage(AttributeTargets.Field)] public class RangeAttribute : Attribute { public RangeAttribute(float min, float max) { } }
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)] public class RequireComponent : Attribute { public RequireComponent(Type t) { } }
-    [AttributeUsage(AttributeTargets.Class)] public class AddComponentMenu : Attribute { public AddComponentMenu(string s) { } }
-    [AttributeUsage(AttributeTargets.Class)] public class ExecuteInEditMode : Attribute { }
 }
 
+// Learning.6.cs names this namespace (nothing in it is called).
 namespace UnityEngine.SceneManagement
 {
-    public static class SceneManager { public static void LoadScene(string name) { Application.LoadLevel(name); } }
+    public static class SceneManager { }
 }
