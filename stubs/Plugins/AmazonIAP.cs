@@ -13,11 +13,6 @@ public static class AmazonIAPManager
     public static event Action<bool> onSdkAvailableEvent;
     public static event Action<List<string>, List<AmazonReceipt>> purchaseUpdatesRequestSuccessfulEvent;
 #pragma warning restore CS0067
-
-    // Test hook, not plug-in API (no stand-in calls it): the store reports this purchase as made.
-    public static void RaisePurchaseSuccessful(AmazonReceipt receipt) { PluginEvents.Raise(purchaseSuccessfulEvent, receipt); }
-    // Test hook, not plug-in API (no stand-in calls it): the store answers a purchase-updates request with these revoked skus and receipts.
-    public static void RaisePurchaseUpdatesRequestSuccessful(List<string> revokedSkus, List<AmazonReceipt> receipts) { PluginEvents.Raise(purchaseUpdatesRequestSuccessfulEvent, revokedSkus, receipts); }
 }
 
 public class AmazonItem

@@ -29,8 +29,6 @@ public static class GoogleIABManager
     public static void RaisePurchaseSucceeded(GooglePurchase purchase) { PluginEvents.Raise(purchaseSucceededEvent, purchase); }
     // Test hook, not plug-in API (no stand-in calls it): the store answers a purchase with this error.
     public static void RaisePurchaseFailed(string error) { PluginEvents.Raise(purchaseFailedEvent, error); }
-    // Test hook, not plug-in API (no stand-in calls it): the store answers an inventory query with these purchases and products.
-    public static void RaiseQueryInventorySucceeded(List<GooglePurchase> purchases, List<GoogleSkuInfo> skus) { RaiseQueryInventory(purchases, skus); }
 }
 
 public class GooglePurchase

@@ -178,11 +178,7 @@ namespace UnityEngine
         static void DestroyComponent(Component c, bool active)
         {
             if (c.destroyed) return;
-            if (active && awake.Contains(c))
-            {
-                if (c is Behaviour b && b.enabled) Send(c, "OnDisable", null);
-                Send(c, "OnDestroy", null);
-            }
+            if (active && awake.Contains(c) && c is Behaviour b && b.enabled) Send(c, "OnDisable", null);
             c.destroyed = true;
             routines.RemoveAll(r => r.owner == c);
             awake.Remove(c); started.Remove(c);

@@ -159,7 +159,6 @@ namespace UnityEngine
             get { return parentT == null ? localPosition : parentT.position + localPosition; }
             set { localPosition = parentT == null ? value : value - parentT.position; }
         }
-        public Quaternion rotation { get { return localRotation; } set { localRotation = value; } }
         public Vector3 lossyScale { get { return localScale; } }
         public int childCount { get { return children.Count; } }
         public Transform GetChild(int i) { return children[i]; }
