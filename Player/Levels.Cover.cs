@@ -1,4 +1,4 @@
-// Level table: the home screen and the levels it opens (FAQ, Credits, Demo, accounts).
+// Level table: the home screen and the levels it opens (FAQ, Credits, the store, Demo, accounts).
 using UnityEngine;
 
 public static partial class Levels
@@ -8,6 +8,8 @@ public static partial class Levels
     static void Build_faq() { Checker(); Add<Faq>(Obj("Faq")).penAnim = Arts("FaqPen", 2); }
 
     static void Build_Credits() { Checker(); Add<Credits>(Obj("Credits")); }
+
+    static void Build_Store() { Add<StoreManager>(Obj("StoreManager")); }
 
     static void Build_Demo()
     {

@@ -37,7 +37,8 @@ public static partial class Levels
         Add<i18n>(belsaRel); Add<globalconf>(belsaRel); Add<BelsaRelDetector>(belsaRel); Add<Popup>(belsaRel);
         Add<CheckCustomDevice>(belsaRel).targetDevices = new[] { new DeviceInfo("", "", "", ""), new DeviceInfo("", "", "", "") };
         var music = Obj("BackgroundMusic", "Audio");
-        Add<AudioSource>(music).clip = new AudioClip { name = "BackgroundMusic" };
+        var source = Add<AudioSource>(music);
+        source.clip = new AudioClip { name = "BackgroundMusic" }; source.loop = true;
         Add<BackgroundMusic>(music);
         var pen = Obj("PenVolumeSensor");
         Add<AudioSource>(pen); Add<PenVolumeSensor>(pen);

@@ -33,6 +33,7 @@ public static class Program
             try { if (!Command(line.Trim())) break; }
             catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException) { Console.WriteLine("bad command: " + line); }
         }
+        Engine.Quit();
         return 0;
     }
 

@@ -12,7 +12,6 @@ public class AccountTests : GameTest
     {
         Language("en_US.UTF-8");
         Start();
-        Downloaded();
         Engine.LoadNow("CoverScreen", false);
         Engine.Run(2);
         if (anna)

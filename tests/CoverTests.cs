@@ -1,4 +1,4 @@
-// Home screen jobs: first run with the default users, carousel, music switch, a user's tap; FAQ, Credits and Demo from it.
+// Home screen jobs: first run with the default users, carousel, music switch, a user's tap; FAQ, Credits and Demo from it; the store.
 using System;
 using UnityEngine;
 using Xunit;
@@ -11,7 +11,6 @@ public class CoverTests : GameTest
     {
         Language(lang);
         Start();
-        Downloaded();
         Engine.LoadNow("CoverScreen", false);
         Engine.Run(2);
     }
@@ -70,5 +69,16 @@ public class CoverTests : GameTest
         Assert.Contains(i18n.getString("draw_s1"), Screen());
         Do("click 160 237");
         Assert.Equal("CoverScreen", Application.loadedLevelName);
+    }
+
+    [Fact]
+    public void TheStoreGivesTheButtonsBackWithoutUnlocking()
+    {
+        StartAtCover("en_US.UTF-8");
+        Do("click 1110 680");              // Purchase: the store opens over the home screen and blocks its buttons
+        Assert.Equal(0, PlayerPrefs.GetInt("FullVersion"));
+        Assert.False(Popup.hasAllFeatures());
+        Do("click 640 680");               // FAQ reacts again
+        Assert.Equal("faq", Application.loadedLevelName);
     }
 }

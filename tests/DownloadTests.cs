@@ -9,9 +9,12 @@ using Xunit;
 
 public class DownloadTests : GameTest, IDisposable
 {
+    // The content host: a loopback address of its own, so a server on 127.0.0.1:80 does not answer for it.
+    const string Host = "127.0.0.2";
     readonly string site = Directory.CreateTempSubdirectory("game-site").FullName;
 
-    public new void Dispose() { try { Directory.Delete(site, true); } catch (IOException) { } base.Dispose(); }
+    public DownloadTests() { Levels.ContentHost = Host; }
+    public new void Dispose() { Levels.ContentHost = "localhost"; try { Directory.Delete(site, true); } catch (IOException) { } base.Dispose(); }
 
     /// <summary>Puts version.txt and a Resources.zip holding the entries on the site.</summary>
     void Site(params (string name, byte[] data)[] entries)
@@ -29,7 +32,7 @@ public class DownloadTests : GameTest, IDisposable
         bool answered = false;
         Action<string> seen = s => answered |= s.StartsWith("Online version") || s.Contains("refused");
         Engine.Logged += seen;
-        Start();
+        Program.Start(Data, Res);
         for (int i = 0; i < 500 && !answered; i++) { Engine.Step(); Thread.Sleep(10); }
         Engine.Logged -= seen;
         Do("click 640 680");
@@ -46,7 +49,7 @@ public class DownloadTests : GameTest, IDisposable
         var png = new Texture2D(4, 2);
         for (int x = 0; x < 4; x++) for (int y = 0; y < 2; y++) png.SetPixel(x, y, x < 2 ? Color.red : Color.blue);
         Site(("Resources/Art/flag.png", png.EncodeToPNG()));
-        using var server = new ContentServer(site);
+        using var server = new ContentServer(site, 80, Host);
         StartAndTapDownload();
         Assert.DoesNotContain("Download", Screen());
         RunUntilInstalled();
@@ -75,7 +78,7 @@ public class DownloadTests : GameTest, IDisposable
     {
         string escape = "../" + Path.GetFileName(Data) + "-escaped.txt";
         Site((escape, new byte[] { 1 }), ("Resources/ok.txt", new byte[] { 2 }));
-        using var server = new ContentServer(site);
+        using var server = new ContentServer(site, 80, Host);
         StartAndTapDownload();
         RunUntilInstalled();
         Assert.False(File.Exists(Path.Combine(Data, escape)));

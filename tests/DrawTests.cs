@@ -99,6 +99,32 @@ public class DrawTests : GameTest
     }
 
     [Fact]
+    public void GalleryPairsEachThumbnailWithItsPicture()
+    {
+        var user = Directory.CreateDirectory(Path.Combine(Data, "Def1")).FullName;
+        var png = new Texture2D(2, 2).EncodeToPNG();
+        foreach (var stamp in new[] { "20250301101500328", "20250301101500494", "20250301101500177", "20250301101500708", "20250301101500051" })
+            foreach (var kind in new[] { "_BIG.png", "_THUMB.png" }) File.WriteAllBytes(Path.Combine(user, stamp + kind), png);
+        Load("BelsaRel");
+        PlayerPrefs.SetString("activeNickName", "0-5");
+        Load("BelsaRel");
+        Engine.Run(30);
+        Do("click 200 200");               // draw
+        Row(735);                          // backgrounds with the saved pictures
+        var slots = Regex.Matches(Screen(), @"\[89,(\d+) 200x120\] (\S+)_THUMB\.png").Select(m => (y: int.Parse(m.Groups[1].Value) + 60, name: m.Groups[2].Value)).ToArray();
+        Assert.Equal(5, slots.Length);
+        foreach (var (y, name) in slots)
+        {
+            Do("click 150 " + y);          // puts the slot's picture under the drawing
+            Assert.Equal(name + "_BIG.png", PlayerPrefs.GetString("UserBackgroundPicture"));
+        }
+        Do("hold 150 " + slots[2].y + " 1");   // delete mode, then the third slot's delete
+        Do("click 150 " + slots[2].y);
+        Assert.Equal(slots.Where((s, i) => i != 2).Select(s => s.name + "_BIG.png"), Saved("*_BIG.png").OrderBy(f => f));
+        Assert.Equal(slots.Where((s, i) => i != 2).Select(s => s.name + "_THUMB.png"), Saved("*_THUMB.png").OrderBy(f => f));
+    }
+
+    [Fact]
     public void ActivityItemsLoadTheirLevels()
     {
         Load("BelsaRel");

@@ -23,8 +23,8 @@ public abstract class GameTest : IDisposable
             f.SetValue(null, v is System.Collections.ICollection c && c.Count == 0 && !(v is Array) ? Activator.CreateInstance(v.GetType()) : v);
     }
 
-    /// <summary>Starts the game at level 0 as the start does.</summary>
-    protected void Start() { Program.Start(Data, Res); Engine.Run(2); }
+    /// <summary>Starts the game at level 0 as the start does, with the download done (the content host is not asked).</summary>
+    protected void Start() { Program.Start(Data, Res); Downloaded(); Engine.Run(2); }
     /// <summary>Starts a clean engine and loads one level through the start's level table.</summary>
     protected void Load(string level)
     {

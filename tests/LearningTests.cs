@@ -15,8 +15,8 @@ public class LearningTests : GameTest
     {
         Language("en_US.UTF-8");
         Program.Start(data ?? Data, Res);
-        Engine.Run(2);
         Downloaded();
+        Engine.Run(2);
         PlayerPrefs.SetInt("activeAge", age);
         Engine.LoadNow("Learning", false);
         UnityEngine.Object.DontDestroyOnLoad(Levels.Obj("DrawAndColorMenu", "DrawAndColorMenu")); // the menu, kept from the main screen

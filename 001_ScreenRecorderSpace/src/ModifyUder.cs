@@ -536,6 +536,7 @@ public class ModifyUder : MonoBehaviour{
 				pressed = true;
 				moved =false;
 				shift = true;
+				uM.photoCode++;
 				EtceteraAndroid.promptForPictureFromAlbum(uM.photoCode+".jpg");
 				showPhoto=true;
 				
@@ -551,6 +552,7 @@ public class ModifyUder : MonoBehaviour{
 				// camera photo
 				error = false;
 				shift = true;
+				uM.photoCode++;
 				EtceteraAndroid.promptToTakePhoto(uM.photoCode+".jpg");
 				showPhoto=true;
 				

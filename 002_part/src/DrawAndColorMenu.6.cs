@@ -8,7 +8,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 {
 	/// <summary>
 	/// Reads the per-user folder under persistentDataPath. Full-size and thumbnail lists come from
-	/// separate searches, so their orders and counts are not tied to each other by this code.
+	/// separate searches, each sorted by name (a time stamp), so one index holds a picture and its thumbnail.
 	/// </summary>
 	public virtual void OnGetSavedBackgrounds(bool showMessage)
 	{
@@ -18,6 +18,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 		{
 			files = Directory.GetFiles(text, "*_BIG.png");
 			fileThumbs = Directory.GetFiles(text, "*_THUMB.png");
+			Array.Sort(files); Array.Sort(fileThumbs);
 			if (showMessage)
 			{
 				EtceteraAndroid.showToast("Loading saved images", true);

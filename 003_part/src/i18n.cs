@@ -87,7 +87,9 @@ public class i18n : MonoBehaviour{
 	
 	public static string getSticker(string code){
 
-		// A missing sticker yields a visible marker followed by the lowercased code.
+		// The code is looked up as written (the Russian and Turkish tables key letters so), then
+		// lowercased. A missing sticker yields a visible marker followed by the lowercased code.
+		if (stickers.ContainsKey(code)) return stickers[code];
 		return !stickers.ContainsKey(code.ToLower()) ? "STICKER_NOT_FOUND "+code.ToLower() : stickers[code.ToLower()];
 
 	}

@@ -1,5 +1,5 @@
 // Stand-in for the game's download server (DownloadManager's host): serves /assets/version.txt,
-// /assets/Resources.zip and /assets/ResourcesIpad.zip from a folder, on loopback only,
+// /assets/Resources.zip and /assets/ResourcesIpad.zip from a folder, on a loopback address (127.0.0.1 unless told),
 // as HTTP/1.1 with Content-Length and Connection: close. Anything else is 404.
 // Standalone: dotnet run --project stubs/ContentServer -- FOLDER [PORT]   (port 80 by default)
 using System;
@@ -17,11 +17,10 @@ public sealed class ContentServer : IDisposable
     /// <summary>Print each request (standalone).</summary>
     public bool Log;
 
-    public ContentServer(string folder, int port = 80)
+    public ContentServer(string folder, int port = 80, string address = "127.0.0.1")
     {
         this.folder = Path.GetFullPath(folder);
-        listener = new TcpListener(IPAddress.Loopback, port);
-        listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+        listener = new TcpListener(IPAddress.Parse(address), port);
         listener.Start();
         new Thread(Accept) { IsBackground = true }.Start();
     }

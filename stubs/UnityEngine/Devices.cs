@@ -76,6 +76,23 @@ namespace UnityEngine
             return true;
         }
         public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool _3D, bool stream) { return new AudioClip { name = name, data = new float[lengthSamples * channels], channels = channels, frequency = frequency }; }
+        /// <summary>A clip read from a RIFF/WAVE PCM file (8- or 16-bit): channels, frequency and samples are the file's.</summary>
+        internal static AudioClip FromWav(string name, byte[] b)
+        {
+            var clip = new AudioClip { name = name };
+            if (b.Length < 12 || System.Text.Encoding.ASCII.GetString(b, 0, 4) != "RIFF" || System.Text.Encoding.ASCII.GetString(b, 8, 4) != "WAVE") return clip;
+            int bits = 16;
+            for (int p = 12, size; p + 8 <= b.Length; p += 8 + size + (size & 1))
+            {
+                string id = System.Text.Encoding.ASCII.GetString(b, p, 4);
+                size = Math.Min(BitConverter.ToInt32(b, p + 4), b.Length - p - 8);
+                if (id == "fmt ") { clip.channels = BitConverter.ToInt16(b, p + 10); clip.frequency = BitConverter.ToInt32(b, p + 12); bits = BitConverter.ToInt16(b, p + 22); }
+                if (id != "data") continue;
+                clip.data = new float[size / (bits / 8)];
+                for (int i = 0; i < clip.data.Length; i++) clip.data[i] = bits == 8 ? (b[p + 8 + i] - 128) / 128f : BitConverter.ToInt16(b, p + 8 + 2 * i) / 32768f;
+            }
+            return clip;
+        }
     }
     /// <summary>Plays silently, but tracks clip, time and isPlaying.</summary>
     public class AudioSource : Behaviour

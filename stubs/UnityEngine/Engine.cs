@@ -28,7 +28,7 @@ namespace UnityEngine
         public static int Generation { get; private set; }
         public static bool QuitRequested;
         public static string LastLoadedLevel = "";
-        /// <summary>Raised at the start of each frame after input is read (FingerGestures' stand-in listens).</summary>
+        /// <summary>Raised each frame after input is read and pending Starts have run, before Update (FingerGestures' stand-in listens: its Update).</summary>
         public static event Action FrameStarted;
         public static event Action<string> Logged;
         internal static void Log(string s) { Logged?.Invoke(s); }
@@ -274,9 +274,9 @@ namespace UnityEngine
             Time.time += FrameTime;
             Input.BeginFrame();
             FlushAwake();
-            FrameStarted?.Invoke();
             foreach (var c in Live().ToList())
                 if (started.Add(c)) Send(c, "Start", null, false);
+            FrameStarted?.Invoke();
             foreach (var c in Live().ToList()) if (started.Contains(c)) Send(c, "Update", null, false);
             RunInvocations();
             RunRoutines();
@@ -289,6 +289,8 @@ namespace UnityEngine
             Input.EndFrame();
         }
         public static void Run(int frames) { for (int i = 0; i < frames && !QuitRequested; i++) Step(); }
+        /// <summary>The application ends: every object gets OnApplicationQuit, as Unity sends it.</summary>
+        public static void Quit() { foreach (var c in Live().ToList()) Send(c, "OnApplicationQuit", null, false); }
 
         internal static void RequestLoad(object level, bool additive) { pendingLevel = level; pendingAdditive = additive; }
         public static void LoadNow(object level, bool additive)

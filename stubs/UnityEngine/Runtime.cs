@@ -116,7 +116,7 @@ namespace UnityEngine
         public static void DrawLine(Vector3 a, Vector3 b, Color c) { }
     }
 
-    /// <summary>file:// reads the file at once (a PNG decodes into texture); http(s) makes a real request.</summary>
+    /// <summary>file:// reads the file at once (a PNG decodes into texture, a WAV into its clip); http(s) makes a real request.</summary>
     public class WWW : IDisposable
     {
         public string url, error;
@@ -161,7 +161,7 @@ namespace UnityEngine
             }
         }
         public Texture2D textureNonReadable { get { return texture; } }
-        public AudioClip GetAudioClip(bool threeD) { Wait(); return new AudioClip { name = url }; }
+        public AudioClip GetAudioClip(bool threeD) { Wait(); return AudioClip.FromWav(url, bytes); }
         public AudioClip GetAudioClip(bool threeD, bool stream) { return GetAudioClip(threeD); }
         public AudioClip audioClip { get { return GetAudioClip(false); } }
         // A bundle's main asset: the picture its bytes decode to, else (a built bundle) a placeholder prefab named by the file.
