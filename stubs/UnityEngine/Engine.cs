@@ -27,7 +27,7 @@ namespace UnityEngine
         public static int Generation { get; private set; }
         public static bool QuitRequested;
         public static string LastLoadedLevel = "";
-        /// <summary>Raised at the start of each frame after input is read (FingerGestures' stand-in listens).</summary>
+        /// <summary>Raised each frame after input is read and pending Starts have run, before Update (FingerGestures' stand-in listens: its Update).</summary>
         public static event Action FrameStarted;
         public static event Action<string> Logged;
         internal static void Log(string s) { Logged?.Invoke(s); }
@@ -249,9 +249,9 @@ namespace UnityEngine
             Time.time += FrameTime;
             Input.BeginFrame();
             FlushAwake();
-            FrameStarted?.Invoke();
             foreach (var c in Live().ToList())
                 if (started.Add(c)) Send(c, "Start", null);
+            FrameStarted?.Invoke();
             foreach (var c in Live().ToList()) if (started.Contains(c)) Send(c, "Update", null);
             RunRoutines();
             GUI.BeginFrame();
@@ -262,6 +262,8 @@ namespace UnityEngine
             Input.EndFrame();
         }
         public static void Run(int frames) { for (int i = 0; i < frames && !QuitRequested; i++) Step(); }
+        /// <summary>The application ends: every object gets OnApplicationQuit, as Unity sends it.</summary>
+        public static void Quit() { foreach (var c in Live().ToList()) Send(c, "OnApplicationQuit", null); }
 
         internal static void RequestLoad(object level, bool additive) { pendingLevel = level; pendingAdditive = additive; }
         public static void LoadNow(object level, bool additive)

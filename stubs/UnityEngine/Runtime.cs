@@ -100,7 +100,7 @@ namespace UnityEngine
         public static void LogException(Exception e) { Engine.Log("exception: " + e); }
     }
 
-    /// <summary>file:// reads the file at once (a PNG or JPEG decodes into texture); http(s) makes a real request.</summary>
+    /// <summary>file:// reads the file at once (a PNG or JPEG decodes into texture, a WAV into its clip); http(s) makes a real request.</summary>
     public class WWW : IDisposable
     {
         public string url, error;
@@ -145,7 +145,7 @@ namespace UnityEngine
             }
         }
         public Texture2D textureNonReadable { get { return texture; } }
-        public AudioClip GetAudioClip(bool threeD) { Wait(); return new AudioClip { name = url }; }
+        public AudioClip GetAudioClip(bool threeD) { Wait(); return AudioClip.FromWav(url, bytes); }
         public AudioClip GetAudioClip(bool threeD, bool stream) { return GetAudioClip(threeD); }
         // A bundle's main asset: the picture its bytes decode to, else (a built bundle) a placeholder prefab named by the file.
         public AssetBundle assetBundle
