@@ -18,7 +18,8 @@ public partial class DrawAndColorMenu : MonoBehaviour
 		{
 			files = Directory.GetFiles(text, "*_BIG.png");
 			fileThumbs = Directory.GetFiles(text, "*_THUMB.png");
-			Array.Sort(files); Array.Sort(fileThumbs);
+			Array.Sort(files);
+			Array.Sort(fileThumbs);
 			if (showMessage)
 			{
 				EtceteraAndroid.showToast("Loading saved images", true);
