@@ -141,10 +141,19 @@ public partial class DrawAndColorMenu : MonoBehaviour
 	/// </summary>
 	public virtual int ItemAt(float[] ys, float h, Vector2 p)
 	{
+		int i = RowAt(ys, h, p);
+		return i >= 0 && IsOpen(DrawnImageAt(ys[i])) ? i : -1;
+	}
+
+	/// <summary>
+	/// The first row of the list ys (h tall in the layout) that holds p, or -1.
+	/// </summary>
+	public virtual int RowAt(float[] ys, float h, Vector2 p)
+	{
 		for (int i = 0; i < ys.Length; i++)
 		{
 			if (new Rect(drawerX + 50 * scaleX, ys[i], 285 * scaleX, h * scaleY).Contains(p))
-				return IsOpen(DrawnImageAt(ys[i])) ? i : -1;
+				return i;
 		}
 		return -1;
 	}
@@ -174,9 +183,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 					return new int[] { 0, 1 };
 				return new int[0];
 			case 7:
-				if (age < 4)
-					return new int[] { 0, 1, 2, 3, 4, 5, 6, 7 };
-				return StickerListImages(stickerMenuOption);
+				return StickerListImages(age < 4 ? 5 : stickerMenuOption);
 			case 0:
 			case 3:
 			case 4:
@@ -219,10 +226,18 @@ public partial class DrawAndColorMenu : MonoBehaviour
 	public virtual Texture DrawnImageAt(float y)
 	{
 		int[] drawn = DrawnImages();
-		int slot = Mathf.FloorToInt((y - drawerY_1) / (575 * scaleY));
+		int slot = SlotAt(y);
 		if (slot < 0 || slot >= drawn.Length || drawn[slot] >= drawerImages.Length)
 			return null;
 		return drawerImages[drawn[slot]];
+	}
+
+	/// <summary>
+	/// The drawer image slot (575 apart from drawerY_1, as OnGUI draws them) that holds y.
+	/// </summary>
+	public virtual int SlotAt(float y)
+	{
+		return Mathf.FloorToInt((y - drawerY_1) / (575 * scaleY));
 	}
 
 	/// <summary>
@@ -244,17 +259,14 @@ public partial class DrawAndColorMenu : MonoBehaviour
 	{
 		if (age > 4 && stickerMenuOption == -1)
 		{
-			for (int row = 0; row < DAC_StickersMenuY.Length; row++)
+			int row = RowAt(DAC_StickersMenuY, 170, p);
+			if (row >= 0 && DrawnImageAt(DAC_StickersMenuY[row]) != null)
 			{
-				if (DrawnImageAt(DAC_StickersMenuY[row]) != null && new Rect(drawerX + 50 * scaleX, DAC_StickersMenuY[row], 285 * scaleX, 170 * scaleY).Contains(p))
+				int option = new int[] { 1, 3, 0, 2, 4 }[row];
+				if (IsOpen(drawerImages[StickerListImages(option)[0]]))
 				{
-					int option = new int[] { 1, 3, 0, 2, 4 }[row];
-					if (IsOpen(drawerImages[StickerListImages(option)[0]]))
-					{
-						stickerMenuOption = option;
-						ResetPreviousDrawer(10);
-					}
-					return;
+					stickerMenuOption = option;
+					ResetPreviousDrawer(10);
 				}
 			}
 			return;
@@ -411,8 +423,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 		Texture2D art = DrawnImageAt(p.y) as Texture2D;
 		if (art == null)
 			return;
-		int slot = Mathf.FloorToInt((p.y - drawerY_1) / (575 * scaleY));
-		Color c = art.GetPixelBilinear((p.x - drawerX) / (375 * scaleX), 1 - (p.y - drawerY_1 - slot * 575 * scaleY) / resolution.y);
+		Color c = art.GetPixelBilinear((p.x - drawerX) / (375 * scaleX), 1 - (p.y - drawerY_1 - SlotAt(p.y) * 575 * scaleY) / resolution.y);
 		c.a = 1;
 		if (Col_Enabled)
 			Coloring.col = c;
