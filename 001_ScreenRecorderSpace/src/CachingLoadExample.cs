@@ -48,7 +48,7 @@ public class CachingLoadExample : MonoBehaviour
 
 		// Load the AssetBundle file from cache using the version number.
 		// Or download from the web if it doesn't already exist in the cache
-		using(www = WWW.LoadFromCacheOrDownload (BundleURL, version))
+		using(WWW www = this.www = WWW.LoadFromCacheOrDownload (BundleURL, version))
 		{
 			if(!instantitate)
 			{
@@ -118,7 +118,7 @@ public class CachingLoadExample : MonoBehaviour
 
 		// Load the AssetBundle file from cache using the version number.
 		// Or download from the web if it doesn't already exist in the cache
-		using(www = WWW.LoadFromCacheOrDownload (BundleURL, version))
+		using(WWW www = this.www = WWW.LoadFromCacheOrDownload (BundleURL, version))
 		{
 			Debug.Log("Download Started");
 			Debug.Log("download done: " + www.isDone);
