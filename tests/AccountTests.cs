@@ -36,7 +36,8 @@ public class AccountTests : GameTest
         Do("click 320 615");                      // Create
         Do("click 260 357");                      // Choose photo
         Do("click 1110 690");                     // Next
-        Do("click 640 430");                      // the second frame
+        Do("click 1205 425");                     // the frames' right arrow: four of five are left
+        Do("click 290 430");                      // the first cell, which shows the second frame
         Do("click 660 637");                      // Save
         Environment.SetEnvironmentVariable("PICTURE_FILE", null);
         Assert.Equal(3, PlayerPrefs.GetInt("numUsers"));
@@ -60,6 +61,11 @@ public class AccountTests : GameTest
         Do("click 320 615");
         Assert.Contains(i18n.getString("acc_err_nickuse"), Screen());
         Assert.Contains("CreateUser.manager", Screen());
+        Do("click 400 363"); Do("type b");
+        Do("click 320 615");
+        Do("click 260 357");                      // Choose photo: the chooser is cancelled
+        Do("click 1110 690");                     // Next
+        Assert.Contains(i18n.getString("acc_err_avatar"), Screen());
         Assert.Equal(2, PlayerPrefs.GetInt("numUsers"));
         Assert.False(PlayerPrefs.HasKey("name2"));
     }

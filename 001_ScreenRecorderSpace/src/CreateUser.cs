@@ -651,10 +651,10 @@ public class CreateUser : MonoBehaviour {
 			// under a new file name, e.g. a code of 3 becomes 4 and the file is "4.jpg".
 			uM.photoCode ++;
 			
+			// showPhoto stays off until textureLoaded reports a picked image, so the preview and
+			// the Next check only treat the photo as chosen once it has loaded.
+			showPhoto = false;
 			EtceteraAndroid.promptForPictureFromAlbum(uM.photoCode + ".jpg");
-			// showPhoto is set before the chooser returns; the preview and the Next check treat
-			// the photo as chosen even if textureLoaded never fires.
-			showPhoto = true;
 			avatar1 = false;
 			avatar2 = false;
 			avatar3 = false;
@@ -668,8 +668,8 @@ public class CreateUser : MonoBehaviour {
 			error = false;
 			uM.photoCode ++;
 			
+			showPhoto = false;
 			EtceteraAndroid.promptToTakePhoto(uM.photoCode + ".jpg");
-			showPhoto = true;
 			avatar1 = false;
 			avatar2 = false;
 			avatar3 = false;
@@ -764,7 +764,7 @@ public class CreateUser : MonoBehaviour {
 				avatar4 = false;
 				
 				// In slot 1 every branch yields uM.av, since the first slot never wraps.
-				if ( uM.av+4 < uM.avatars.Length)
+				if ( uM.av+4 <= uM.avatars.Length)
 					selectedAvatar = uM.av;
 				else{
 					if (uM.av+3 == uM.avatars.Length)
@@ -776,7 +776,7 @@ public class CreateUser : MonoBehaviour {
 				}
 			}
 			else if ( !moved ){
-				if ( uM.av+4 < uM.avatars.Length)
+				if ( uM.av+4 <= uM.avatars.Length)
 				{
 					if (selectedAvatar == uM.av ){
 						selectedAvatar = -1;
@@ -847,7 +847,7 @@ public class CreateUser : MonoBehaviour {
 				avatar3 = false;
 				avatar4 = false;
 				
-				if ( uM.av+4 < uM.avatars.Length)
+				if ( uM.av+4 <= uM.avatars.Length)
 					selectedAvatar = uM.av + 1;
 				else{
 					if (uM.av+3 == uM.avatars.Length)
@@ -859,7 +859,7 @@ public class CreateUser : MonoBehaviour {
 				}
 			}
 			else if ( !moved ){
-				if ( uM.av+4 < uM.avatars.Length)
+				if ( uM.av+4 <= uM.avatars.Length)
 				{
 					if (selectedAvatar == uM.av+1){
 						selectedAvatar = -1;
@@ -946,7 +946,7 @@ public class CreateUser : MonoBehaviour {
 				avatar3 = true;
 				avatar4 = false;
 				
-				if ( uM.av+4 < uM.avatars.Length)
+				if ( uM.av+4 <= uM.avatars.Length)
 					selectedAvatar = uM.av + 2;
 				else{
 					if (uM.av+3 == uM.avatars.Length)
@@ -958,7 +958,7 @@ public class CreateUser : MonoBehaviour {
 				}
 			}
 			else if ( !moved ){
-				if ( uM.av+4 < uM.avatars.Length)
+				if ( uM.av+4 <= uM.avatars.Length)
 				{
 					if (selectedAvatar == uM.av+2 ){
 						selectedAvatar = -1;
@@ -1015,7 +1015,7 @@ public class CreateUser : MonoBehaviour {
 						avatar4 = false;
 					}
 				}
-				else if (selectedAvatar == 0){
+				else if (selectedAvatar == uM.av+2-uM.avatars.Length){
 					selectedAvatar = -1;
 					avatar1 = false;
 					avatar2 = false;
@@ -1023,7 +1023,7 @@ public class CreateUser : MonoBehaviour {
 					avatar4 = false;
 				}
 				else {
-					selectedAvatar = 0;
+					selectedAvatar = uM.av+2-uM.avatars.Length;
 					avatar1 = false;
 					avatar2 = false;
 					avatar3 = true;
@@ -1045,7 +1045,7 @@ public class CreateUser : MonoBehaviour {
 				avatar3 = false;
 				avatar4 = true;
 				
-				if ( uM.av+4 < uM.avatars.Length)
+				if ( uM.av+4 <= uM.avatars.Length)
 					selectedAvatar = uM.av + 3;
 				else{
 					if (uM.av+3 == uM.avatars.Length)
@@ -1057,7 +1057,7 @@ public class CreateUser : MonoBehaviour {
 				}
 			}
 			else if ( !moved ){
-				if ( uM.av+4 < uM.avatars.Length)
+				if ( uM.av+4 <= uM.avatars.Length)
 				{
 					if (selectedAvatar == uM.av+3 ){
 						selectedAvatar = -1;
@@ -1114,7 +1114,7 @@ public class CreateUser : MonoBehaviour {
 						avatar4 = true;
 					}
 				}
-				else if (selectedAvatar == 0){
+				else if (selectedAvatar == uM.av+3-uM.avatars.Length){
 					selectedAvatar = -1;
 					avatar1 = false;
 					avatar2 = false;
@@ -1122,7 +1122,7 @@ public class CreateUser : MonoBehaviour {
 					avatar4 = false;
 				}
 				else {
-					selectedAvatar = 0;
+					selectedAvatar = uM.av+3-uM.avatars.Length;
 					avatar1 = false;
 					avatar2 = false;
 					avatar3 = false;
@@ -1307,7 +1307,7 @@ public class CreateUser : MonoBehaviour {
 				skin1 = true;
 				skin2 = false;
 				skin3 = false;
-				if ( uM.sk+4 < uM.skins.Length)
+				if ( uM.sk+4 <= uM.skins.Length)
 					selectedSkin = uM.sk;
 				else{
 					if (uM.sk+3 == uM.skins.Length)
@@ -1319,7 +1319,7 @@ public class CreateUser : MonoBehaviour {
 				}
 			}
 			else if ( !movedSkin ){
-				if ( uM.sk+4 < uM.skins.Length)
+				if ( uM.sk+4 <= uM.skins.Length)
 				{
 					if (selectedSkin == uM.sk ){
 						selectedSkin = -1;
@@ -1381,7 +1381,7 @@ public class CreateUser : MonoBehaviour {
 				skin2 = true;
 				skin3 = false;
 				
-				if ( uM.sk+4 < uM.skins.Length)
+				if ( uM.sk+4 <= uM.skins.Length)
 					selectedSkin = uM.sk + 1;
 				else{
 					if (uM.sk+3 == uM.skins.Length)
@@ -1393,7 +1393,7 @@ public class CreateUser : MonoBehaviour {
 				}
 			}
 			else if ( !movedSkin ){
-				if ( uM.sk+4 < uM.skins.Length)
+				if ( uM.sk+4 <= uM.skins.Length)
 				{
 					if (selectedSkin == uM.sk+1){
 						selectedSkin = -1;
@@ -1470,7 +1470,7 @@ public class CreateUser : MonoBehaviour {
 				skin2 = false;
 				skin3 = true;
 				
-				if ( uM.sk+4 < uM.skins.Length)
+				if ( uM.sk+4 <= uM.skins.Length)
 					selectedSkin = uM.sk + 2;
 				else{
 					if (uM.sk+3 == uM.skins.Length)
@@ -1482,7 +1482,7 @@ public class CreateUser : MonoBehaviour {
 				}
 			}
 			else if ( !movedSkin){
-				if ( uM.sk+4 < uM.skins.Length)
+				if ( uM.sk+4 <= uM.skins.Length)
 				{
 					if (selectedSkin == uM.sk+2 ){
 						selectedSkin = -1;
@@ -1532,14 +1532,14 @@ public class CreateUser : MonoBehaviour {
 						skin3 = true;
 					}
 				}
-				else if (selectedSkin == 0){
+				else if (selectedSkin == uM.sk+2-uM.skins.Length){
 					selectedSkin = -1;
 					skin1 = false;
 					skin2 = false;
 					skin3 = false;
 				}
 				else {
-					selectedSkin = 0;
+					selectedSkin = uM.sk+2-uM.skins.Length;
 					skin1 = false;
 					skin2 = false;
 					skin3 = true;
@@ -1557,6 +1557,7 @@ public class CreateUser : MonoBehaviour {
 	void textureLoaded( string imagePath ){
 			uM.photo = EtceteraAndroid.textureFromFileAtPath(imagePath);
 			uM.photoPath = imagePath;
+			showPhoto = true;
 	}
 
 	/// <summary>
