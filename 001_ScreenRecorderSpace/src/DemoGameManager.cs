@@ -249,8 +249,8 @@ public class DemoGameManager : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// OnGUI can run several times per frame, once for each GUI event, and each call advances the
-	/// animation through playAnimation.
+	/// OnGUI can run several times per frame, once for each GUI event, and each call goes through
+	/// playAnimation, which advances the timer only on the repaint event.
 	/// </summary>
 	void OnGUI () {
 		
@@ -1789,7 +1789,7 @@ public class DemoGameManager : MonoBehaviour {
 			
 			// timer is shared by frame stepping and by the end hold. The pen tap resets only wait,
 			// not timer, so the first step of a new run can come sooner than a full second.
-			timer -= Time.deltaTime;
+			if (Event.current.type == EventType.Repaint) timer -= Time.deltaTime;
 			
 			if ( timer < 0 ) {
 				// One step per second of timer gives a fixed speed of about one frame per second,
@@ -1812,7 +1812,7 @@ public class DemoGameManager : MonoBehaviour {
 		// which allows another tap on target[7].
 		if (stopAnim) {
 			
-			timer -= Time.deltaTime;
+			if (Event.current.type == EventType.Repaint) timer -= Time.deltaTime;
 			
 			if ( timer < 0 ) {
 				wait ++;

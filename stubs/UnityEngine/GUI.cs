@@ -8,6 +8,10 @@ namespace UnityEngine
 {
     public enum TextAnchor { UpperLeft, UpperCenter, MiddleLeft, MiddleCenter, MiddleRight }
 
+    public enum EventType { Repaint }
+    /// <summary>OnGUI runs once a frame here, so its one event is the frame's repaint.</summary>
+    public class Event { public static readonly Event current = new Event(); public EventType type = EventType.Repaint; }
+
     public class Font : Object { }
     public class GUIStyleState { public Texture2D background; public Color textColor = Color.black; }
     public class GUIStyle
