@@ -11,6 +11,8 @@ public class DeviceResources : MonoBehaviour {
 	
 	public static Texture2D Load(string path) {
 		using(WWW www = new WWW("file://" + Application.persistentDataPath+"/"+path)) {
+			while (!www.isDone) {
+			}
 			Debug.Log("Loaded file: " + Application.persistentDataPath+"/"+path);
 			return www.texture;
 		}
