@@ -146,12 +146,17 @@ public class Drag : MonoBehaviour {
 					
 					temps = Time.time;
 					
-					gma.GetComponent<GameManagerAnim>().activeNumber = number;
-					gma.GetComponent<GameManagerAnim>().SendMessage("setNewActive");
+					// Same 100 pixel square as the grab test; only a press near this sticker claims it.
+					dragEnabled = Mathf.Abs(screenPoint.x - Input.mousePosition.x) <100 && Mathf.Abs(screenPoint.y - Input.mousePosition.y) <100;
+					if(dragEnabled)
+					{
+						gma.GetComponent<GameManagerAnim>().activeNumber = number;
+						gma.GetComponent<GameManagerAnim>().SendMessage("setNewActive");
+					}
 				}
 				
 				//GO TO PROPS ----------
-				if(Time.time - temps > 1.5f)
+				if(dragEnabled && Input.GetKey("mouse 0") && Time.time - temps > 1.5f)
 				{
 					if(lastX==Input.mousePosition.x && Input.mousePosition.y==lastY )
 					{
