@@ -25,14 +25,13 @@ public class DrawerDebugController : MonoBehaviour {
 		
 		switch (e.name) {
 		 case "Draw and Color":
+			e.open = !e.open;
 			for (int i=0; i<display.Count; i++) {
 				DrawerVertical d = display[i];
-				if(!e.open){
-					e.open = true;
+				if(e.open){
 					StartCoroutine(drawManager.Show(d));
 				}
 				else{
-					e.open = false;
 					StartCoroutine(drawManager.Hide(d));
 				}
 			}
