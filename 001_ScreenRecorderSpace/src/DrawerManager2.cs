@@ -98,8 +98,8 @@ public class DrawerManager2 : MonoBehaviour
 			yield break;
 			
 		Rect rect = menu.rect;
-		// Opening always starts from the first slot's y, whatever the drawer's stacked position.
-		float start = FIRST_RECT.y;
+		// Opening starts from the drawer's own stacked slot.
+		float start = SlotY(menu);
 		
 		float end = start + menu.elements.Length * (SIZE + SPACING);
 		
@@ -119,6 +119,11 @@ public class DrawerManager2 : MonoBehaviour
 		}
 	}
 	
+	float SlotY(DrawerVertical menu)
+	{
+		return FIRST_RECT.y + Mathf.Max(0, display.IndexOf(menu)) * (SIZE + SPACING);
+	}
+	
 	public IEnumerator Hide(DrawerVertical menu)  // Hide
 	{
 		if (menu == null)
@@ -126,7 +131,7 @@ public class DrawerManager2 : MonoBehaviour
 			
 		Rect rect = menu.rect;
 		float start = rect.y;
-		float end = FIRST_RECT.y;
+		float end = SlotY(menu);
 		
 		float T = 0;
 		while (T <= 1)
