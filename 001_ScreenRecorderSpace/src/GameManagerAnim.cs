@@ -1873,13 +1873,13 @@ public class GameManagerAnim : MonoBehaviour {
 	#region OnGUI
 	/// <summary>
 	/// Keeps the world position for later delete checks. The button rectangle is built from the
-	/// mouse position scaled by the 1280x800 factors.
+	/// mouse position in screen pixels.
 	/// </summary>
 	public void getPosition(Vector3 position){
 		deletePosition = position;
 		currentPos = Camera.main.WorldToScreenPoint(position);
 		currentPos.y = y - currentPos.y;
-		buttonsPosition = new Rect(Input.mousePosition.x * x, Input.mousePosition.y * y, 256 * x, 128 * y);
+		buttonsPosition = new Rect(Input.mousePosition.x, Input.mousePosition.y, 256 * x, 128 * y);
 		showButtons = true;
 	}
 	
@@ -2407,12 +2407,14 @@ public class GameManagerAnim : MonoBehaviour {
 			Rect delPos = new Rect(buttonsPosition.xMin + 64 * x, newY + 128 * y, 75 * x, 75 * y);
 			
 			// Looked up before the hit tests. If no sticker has activeNumber, found is null and
-			// the lock and play branches would dereference it.
+			// the lock branch skips the sticker message.
 			GameObject found = findActiveSticker(activeNumber);
 			if(pos.Contains(fingerPos)){
 				// The lock state lives in two places, the sticker component and the local locked
 				// list. managedLocked toggles the list so the icon matches.
-				found.GetComponent<DragAndBlock>().SendMessage("blocker", activeNumber);
+				if(found != null){
+					found.GetComponent<DragAndBlock>().SendMessage("blocker", activeNumber);
+				}
 				managedLocked(activeNumber);
 				showButtons = false;
 			}else if(delPos.Contains(fingerPos)){
@@ -3064,7 +3066,7 @@ public class GameManagerAnim : MonoBehaviour {
 	
 	#region FunctionsForLua
 	/// <summary>
-	/// Unlike getPosition, the given position is used as-is without scaling.
+	/// Like getPosition, the position is used in screen pixels, without scaling.
 	/// </summary>
 	public void buttonPos(Vector2 pos){
 		buttonsPosition = new Rect(pos.x, pos.y, 256 * x, 128 * y);
