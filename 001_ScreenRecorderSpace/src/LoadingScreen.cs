@@ -1,8 +1,8 @@
 using UnityEngine;
  
 /// <summary>
-/// Singleton overlay kept across scene loads; Load enables the splash around a synchronous level
-/// load.
+/// Singleton overlay kept across scene loads; Load enables the splash until the requested level
+/// has loaded.
 /// </summary>
 public class LoadingScreen : MonoBehaviour
 {
@@ -28,6 +28,13 @@ public class LoadingScreen : MonoBehaviour
 	}
 	 
 	 
+	void OnLevelWasLoaded( int level )
+	{
+		if( instance != this ) return;
+		guiTexture.enabled = false;
+	}
+	 
+	 
 	public static void Load( int index )
 	{
 		// If no insance then doesn't work
@@ -35,7 +42,6 @@ public class LoadingScreen : MonoBehaviour
 		// Watch out this GUITexture is ours and not Unity's usual one
 		instance.guiTexture.enabled = true;
 		Application.LoadLevel( index );
-		instance.guiTexture.enabled = false;
 	}
 	 
 	 
@@ -46,7 +52,6 @@ public class LoadingScreen : MonoBehaviour
 	{
 		instance.guiTexture.enabled = true;
 		Application.LoadLevel( name );
-		instance.guiTexture.enabled = false;
 	}
 	 
 	 
