@@ -537,8 +537,8 @@ public class ModifyUder : MonoBehaviour{
 				moved =false;
 				shift = true;
 				uM.photoCode++;
+				showPhoto=false;
 				EtceteraAndroid.promptForPictureFromAlbum(uM.photoCode+".jpg");
-				showPhoto=true;
 				
 				avatar1=false;
 				avatar2=false;
@@ -553,8 +553,8 @@ public class ModifyUder : MonoBehaviour{
 				error = false;
 				shift = true;
 				uM.photoCode++;
+				showPhoto=false;
 				EtceteraAndroid.promptToTakePhoto(uM.photoCode+".jpg");
-				showPhoto=true;
 				
 				avatar1=false;
 				avatar2=false;
@@ -578,7 +578,7 @@ public class ModifyUder : MonoBehaviour{
 					avatar2=false;
 					avatar3=false;
 					avatar4=false;
-					if(uM.av+4<uM.avatars.Length){
+					if(uM.av+4<=uM.avatars.Length){
 						selectedAvatar=uM.av;
 					}else {
 						if(uM.av+3==uM.avatars.Length){
@@ -593,7 +593,7 @@ public class ModifyUder : MonoBehaviour{
 					}
 				}else{
 					if(moved==false){
-						if(uM.av+4<uM.avatars.Length){
+						if(uM.av+4<=uM.avatars.Length){
 							if(selectedAvatar==uM.av){
 								selectedAvatar=-1;
 								avatar1=false;
@@ -658,7 +658,7 @@ public class ModifyUder : MonoBehaviour{
 					avatar2=true;
 					avatar3=false;
 					avatar4=false;
-					if(uM.av+4<uM.avatars.Length){
+					if(uM.av+4<=uM.avatars.Length){
 						selectedAvatar=uM.av+1;
 					}else {
 						if(uM.av+3==uM.avatars.Length){
@@ -673,7 +673,7 @@ public class ModifyUder : MonoBehaviour{
 					}
 				}else{
 					if(moved==false){
-						if(uM.av+4<uM.avatars.Length){
+						if(uM.av+4<=uM.avatars.Length){
 							if(selectedAvatar==uM.av+1){
 								selectedAvatar=-1;
 								avatar1=false;
@@ -754,7 +754,7 @@ public class ModifyUder : MonoBehaviour{
 					avatar2=false;
 					avatar3=true;
 					avatar4=false;
-					if(uM.av+4<uM.avatars.Length){
+					if(uM.av+4<=uM.avatars.Length){
 						selectedAvatar=uM.av+2;
 					}else {
 						if(uM.av+3==uM.avatars.Length){
@@ -769,7 +769,7 @@ public class ModifyUder : MonoBehaviour{
 					}
 				}else{
 					if(moved==false){
-						if(uM.av+4<uM.avatars.Length){
+						if(uM.av+4<=uM.avatars.Length){
 							if(selectedAvatar==uM.av+2){
 								selectedAvatar=-1;
 								avatar1=false;
@@ -820,14 +820,14 @@ public class ModifyUder : MonoBehaviour{
 								avatar4=false;
 							}
 						}else {
-							if(selectedAvatar==0){
+							if(selectedAvatar==uM.av+2-uM.avatars.Length){
 								selectedAvatar=-1;
 								avatar1=false;
 								avatar2=false;
 								avatar3=false;
 								avatar4=false;
 							}else {
-								selectedAvatar=0;
+								selectedAvatar=uM.av+2-uM.avatars.Length;
 								avatar1=false;
 								avatar2=false;
 								avatar3=true;
@@ -850,7 +850,7 @@ public class ModifyUder : MonoBehaviour{
 					avatar2=false;
 					avatar3=false;
 					avatar4=true;
-					if(uM.av+4<uM.avatars.Length){
+					if(uM.av+4<=uM.avatars.Length){
 						selectedAvatar=uM.av+3;
 					}else {
 						if(uM.av+3==uM.avatars.Length){
@@ -865,7 +865,7 @@ public class ModifyUder : MonoBehaviour{
 					}
 				}else{
 					if(moved==false){
-						if(uM.av+4<uM.avatars.Length){
+						if(uM.av+4<=uM.avatars.Length){
 							if(selectedAvatar==uM.av+3){
 								selectedAvatar=-1;
 								avatar1=false;
@@ -916,14 +916,14 @@ public class ModifyUder : MonoBehaviour{
 								avatar4=true;
 							}
 						}else {
-							if(selectedAvatar==0){
+							if(selectedAvatar==uM.av+3-uM.avatars.Length){
 								selectedAvatar=-1;
 								avatar1=false;
 								avatar2=false;
 								avatar3=false;
 								avatar4=false;
 							}else {
-								selectedAvatar=0;
+								selectedAvatar=uM.av+3-uM.avatars.Length;
 								avatar1=false;
 								avatar2=false;
 								avatar3=false;
@@ -1029,7 +1029,7 @@ public class ModifyUder : MonoBehaviour{
 				}
 				
 				//custom
-				if(change2){
+				if(change2 && selectedAvatar!=-1){
 					uM.users[uM.userPos].avatar=string.Empty;
 				}else if (uM.users[uM.userPos].avatar!=string.Empty && uM.photoPath==string.Empty){
 					uM.photoPath=uM.users[uM.userPos].avatar;
@@ -1086,7 +1086,7 @@ public class ModifyUder : MonoBehaviour{
 					skin1=true;
 					skin2=false;
 					skin3=false;
-					if(uM.sk+4<uM.skins.Length){
+					if(uM.sk+4<=uM.skins.Length){
 						selectedSkin=uM.sk;
 					}else {
 						if(uM.sk+3==uM.skins.Length){
@@ -1101,7 +1101,7 @@ public class ModifyUder : MonoBehaviour{
 					}
 				}else{
 					if(movedSkin==false){
-						if(uM.sk+4<uM.skins.Length){
+						if(uM.sk+4<=uM.skins.Length){
 							if(selectedSkin==uM.sk){
 								selectedSkin=-1;
 								skin1=false;
@@ -1157,7 +1157,7 @@ public class ModifyUder : MonoBehaviour{
 					skin1=false;
 					skin2=true;
 					skin3=false;
-					if(uM.sk+4<uM.skins.Length){
+					if(uM.sk+4<=uM.skins.Length){
 						selectedSkin=uM.sk+1;
 					}else {
 						if(uM.sk+3==uM.skins.Length){
@@ -1172,7 +1172,7 @@ public class ModifyUder : MonoBehaviour{
 					}
 				}else{
 					if(movedSkin==false){
-						if(uM.sk+4<uM.skins.Length){
+						if(uM.sk+4<=uM.skins.Length){
 							if(selectedSkin==uM.sk+1){
 								selectedSkin=-1;
 								skin1=false;
@@ -1242,7 +1242,7 @@ public class ModifyUder : MonoBehaviour{
 					skin1=false;
 					skin2=false;
 					skin3=true;
-					if(uM.sk+4<uM.skins.Length){
+					if(uM.sk+4<=uM.skins.Length){
 						selectedSkin=uM.sk+2;
 					}else {
 						if(uM.sk+3==uM.skins.Length){
@@ -1257,7 +1257,7 @@ public class ModifyUder : MonoBehaviour{
 					}
 				}else{
 					if(movedSkin==false){
-						if(uM.sk+4<uM.skins.Length){
+						if(uM.sk+4<=uM.skins.Length){
 							if(selectedSkin==uM.sk+2){
 								selectedSkin=-1;
 								skin1=false;
@@ -1301,13 +1301,13 @@ public class ModifyUder : MonoBehaviour{
 								skin3=true;
 							}
 						}else {
-							if(selectedSkin==0){
+							if(selectedSkin==uM.sk+2-uM.skins.Length){
 								selectedSkin=-1;
 								skin1=false;
 								skin2=false;
 								skin3=false;
 							}else {
-								selectedSkin=0;
+								selectedSkin=uM.sk+2-uM.skins.Length;
 								skin1=false;
 								skin2=false;
 								skin3=true;
@@ -1327,6 +1327,7 @@ public class ModifyUder : MonoBehaviour{
 	void textureLoaded(string imagePath){
 		uM.photo = EtceteraAndroid.textureFromFileAtPath(imagePath);
 		uM.photoPath=imagePath;
+		showPhoto=true;
 	}
 	
 	// rellena los datos del usuario al entrar al menú
