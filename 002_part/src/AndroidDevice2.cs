@@ -88,8 +88,8 @@ public class AndroidDevices : MonoBehaviour
 			break;
 		
 		case ResultType.GoodDevice:
-			// closestDeviceDetected is static and set by IsDeviceCompatible during CheckDevice, so
-			// it holds the match from the most recent list checked.
+			// closestDeviceDetected is static and set by IsDeviceCompatible during CheckDevice;
+			// CheckDevice leaves it holding the closest good-list match.
 			uiText[1] = Localization.getString("android_text4") + String.Empty + closestDeviceDetected;
 			break;
 			
@@ -330,6 +330,7 @@ public class AndroidDevices : MonoBehaviour
 					UnityEngine.Debug.Log("NO PERFECT MATCH");
 					UnityEngine.Debug.Log("**************************CHECK FOR GOOD COMPATIBLE DEVICE**************************");
 					closenessGood = IsDeviceCompatible(BelsaRelDetector.DeviceManufacturer, BelsaRelDetector.DeviceModel, goodDevices);
+					string closestGoodDevice = closestDeviceDetected;
 					UnityEngine.Debug.Log("**************************CHECK FOR BAD COMPATIBLE DEVICE**************************");
 					closenessBad = IsDeviceCompatible(BelsaRelDetector.DeviceManufacturer, BelsaRelDetector.DeviceModel, badDevices);
 					
@@ -337,6 +338,7 @@ public class AndroidDevices : MonoBehaviour
 					// a good device.
 					if ( closenessGood >= closenessBad ){
 						UnityEngine.Debug.Log("GOOD DEVICE");
+						closestDeviceDetected = closestGoodDevice;
 						return ResultType.GoodDevice;
 						
 					}
@@ -424,7 +426,7 @@ public class AndroidDevices : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// True when any model-number token equals an entry's modelNumber, ignoring case; the first hit
+	/// True when the whole model number or any of its tokens equals an entry's modelNumber, ignoring case; the first hit
 	/// ends the search.
 	/// </summary>
 	public static  bool  IsDevicePerfectMatch (  string deviceModel ,  DeviceInfo[] deviceList  )
@@ -432,8 +434,8 @@ public class AndroidDevices : MonoBehaviour
 		int i=0;
 		int j= 0;
 
-		// Tokens are built the same way as in IsDeviceCompatible, so "GT-P7510" matches the entry
-		// "GT-P7510" through neither half; only single-token or split-equal numbers hit.
+		// Tokens are built the same way as in IsDeviceCompatible; the whole number is also
+		// compared, so "GT-P7510" matches the entry "GT-P7510".
 		string[] deviceModelSplit = deviceModel.Split( "-"[0] );
 
 
@@ -454,7 +456,7 @@ public class AndroidDevices : MonoBehaviour
 			{
 				String modelChunk = modSplitSpaces[j];
 				String compDeviceModelNumber = deviceList[i].modelNumber;
-				if (compDeviceModelNumber.ToLower() == modelChunk.ToLower()){
+				if (compDeviceModelNumber.ToLower() == modelChunk.ToLower() || compDeviceModelNumber.ToLower() == deviceModel.ToLower()){
 					return true;
 				}
 			}
