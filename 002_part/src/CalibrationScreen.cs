@@ -169,6 +169,7 @@ public class CalibrationScreen : UnityEngine.MonoBehaviour
         // does.
         if (!(UnityEngine.PlayerPrefs.GetInt("IntroSettings") == 1))
         {
+          isActive = false;
           if ((UnityEngine.PlayerPrefs.GetInt("CoverScreen") == 1))
           {
             UnityEngine.Application.LoadLevel("CoverScreen");
