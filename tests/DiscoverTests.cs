@@ -35,6 +35,7 @@ public class DiscoverTests : GameTest
             int i = Array.FindIndex(Game().answers[r].discoverAnswers, a => a.correct == right[r]);
             Do("click " + xs[i] + " " + y);
             Assert.Contains(right[r] ? "RightAnswer" : "WrongAnswer", Shown("Score" + r).name);
+            if (r == 0) Do("click 574 334");    // a tap on the picture, where the play button was
         }
         Do("frames 1");
     }
@@ -47,6 +48,9 @@ public class DiscoverTests : GameTest
         for (int i = 0; i < 5; i++) Assert.EndsWith("Answers/5-/" + first[i].texturePath + ".png", Shown("Answer" + i).name);
         Play(new[] { true, false, true, false, true }, new[] { 190, 365, 535, 705, 875 }, 664);
         Assert.Equal("Win0", Shown("Background").name);
+        Do("frames 250");                       // the animation ends: the play button waits, no new game starts by itself
+        Assert.Contains("Discover.playButton", Screen());
+        Assert.NotNull(Shown("Score0"));
         Do("click 574 334");                    // play again: after the animation a new game starts
         Do("frames 200");
         Assert.Null(Shown("Score0"));

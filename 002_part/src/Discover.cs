@@ -207,7 +207,7 @@ public class Discover : MonoBehaviour
 
         this.liquidGUITexture.pixelInset = new Rect(1040 * x, this.targetLiquidPosY, 75 * x, 350 * y);
         this.backgroundGUITexture.texture = (Texture)this.backgroundTexs[this.currentTexture];
-        this.accurateImgRect = new Rect(155 * x, 125 * y, 760 * x, 455 * y);
+        this.accurateImgRect = new Rect(155 * x, 225 * y, 760 * x, 455 * y);
         this.answerCount = 0;
 
         this.scoreGUITextures[0].texture = null;
@@ -773,8 +773,6 @@ public class Discover : MonoBehaviour
                 if (animIndex > 5)
                 {
                     GUI.DrawTexture(playRect, playButton);
-                    numPoints = 0;
-                    animIndex = 0;
                     playAnim = false;
                     // The restart happens only after the animation has finished and play was
                     // tapped. RestartScene reshuffles the pictures and restores the layout.
@@ -844,8 +842,6 @@ public class Discover : MonoBehaviour
                 if (animIndex > 5)
                 {
                     GUI.DrawTexture(playRect, playButton);
-                    numPoints = 0;
-                    animIndex = 0;
                     playAnim = false;
                     if (restartGame == true)
                     {
@@ -1390,7 +1386,7 @@ public class Discover : MonoBehaviour
         pos.y = resolution.y - fingerPos.y;
         // The first tap on play leaves the start screen. A later tap sets restartGame, and OnGUI
         // consumes it after the end animation to start a fresh game.
-        if (playRect.Contains(pos))
+        if (playRect.Contains(pos) && (newGame || gameComplete))
         {
             gameActive = true;
             if (newGame == true)
