@@ -26,6 +26,16 @@ public partial class DrawAndColorMenu : MonoBehaviour
 			}
 			// A fresh array of 10 slots is made on every call, so at most ten thumbnails are
 			// loaded and any extra files are skipped by the bound check below.
+			if (savedImages != null)
+			{
+				for (num = 0; num < (savedImages).Length; num++)
+				{
+					if (savedImages[num] != null)
+					{
+						Destroy(savedImages[num]);
+					}
+				}
+			}
 			savedImages = new Texture2D[10];
 			for (num = 0; num < (fileThumbs).Length; num++)
 			{
