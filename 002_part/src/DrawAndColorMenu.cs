@@ -36,6 +36,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 	public Texture2D belsarelTex;
 	
 	private Texture[] drawerImages;
+	private HashSet<Texture> downloadedTextures = new HashSet<Texture>();
 	private int currentOption = 0;
 	private int previousOption = 0;
 	private int currentSubOption = -1;
@@ -372,11 +373,11 @@ public partial class DrawAndColorMenu : MonoBehaviour
 							}
 							break;
 						
-						// This uses age < 4 while other panels use age < 5, so a four-year-old
-						// gets the sticker submenus here.
+						// This uses age < 5 like the other panels, so a four-year-old gets the
+						// younger layout here.
 						case 7: // background options
 							// for kids 4 and younger
-							if( age < 4 )
+							if( age < 5 )
 							{
 								if( drawerImages[0] != null )
 									GUI.DrawTexture( new Rect( drawerX, drawerY_1, 375*scaleX, resolution.y ), drawerImages[0] );
@@ -643,8 +644,13 @@ public partial class DrawAndColorMenu : MonoBehaviour
        
         // This comes before the assignment so the old texture is not lost while it still holds
         // memory. Resources.UnloadAsset should only receive assets that Resources can unload.
-        Resources.UnloadAsset( drawerImages[index] );    
+        if( drawerImages[index] != null && downloadedTextures.Remove( drawerImages[index] ) )
+        	Destroy( drawerImages[index] );
+        else
+        	Resources.UnloadAsset( drawerImages[index] );    
         
+        if( tex != null )
+        	downloadedTextures.Add( tex );
         drawerImages[index] = tex;
     }//end LoadTexture
 
