@@ -48,6 +48,7 @@ public class DrawTests : GameTest
     public void StrokeInTheChosenColourIsSavedUndoneAndCleared()
     {
         PencilInRed();
+        Do("drag 600 200 645.5 201");      // fractional points
         Do("drag 600 300 900 300");
         Do("click 89 72");                 // back to the tools
         Do("drag 200 700 200 200");        // scroll them up
@@ -62,6 +63,7 @@ public class DrawTests : GameTest
         Assert.Equal((Color32)Color.white, (Color32)pic.GetPixel(750, 510));    // outside the stroke
         Assert.Equal((Color32)Color.white, (Color32)pic.GetPixel(750, 300));    // the row a flipped y would paint
         Assert.Equal((Color32)Color.white, (Color32)pic.GetPixel(950, 500));
+        Assert.Equal((Color32)Red, (Color32)pic.GetPixel(640, 600));
         Assert.Equal((Color32)Red, (Color32)Png(Saved("*_THUMB.png")[0]).GetPixel(117, 75));
 
         Do("click 600 20");                // the undo bar

@@ -52,8 +52,8 @@ public class Drawing : MonoBehaviour
         // farther out keep their colour without sampling.
         float boundsSqr = ((w + strokeWidth) + 1f) * ((w + strokeWidth) + 1f);
         float lineSqr = w * w;
-        float width = maxX - minX;
-        float height = maxY - minY;
+        float width = Mathf.Floor(maxX - minX);
+        float height = Mathf.Floor(maxY - minY);
         Vector2 offset;
         Color[] pixels;
         int y;
@@ -82,7 +82,7 @@ public class Drawing : MonoBehaviour
                 if (distSqr <= boundsSqr)
                 {
                     samples = Sample(pixel);
-                    sum = (Color) Color.black;
+                    sum = (Color) Color.clear;
                     // original is read before this pixel is written, and each pixel is written
                     // once, so every sample blends with the unpainted colour.
                     original = pixels[(int) ((y * width) + x)];
@@ -190,7 +190,7 @@ public class Drawing : MonoBehaviour
                 if (amount <= boundsSqr)
                 {
                     Vector2[] samples = Sample(pixel);
-                    Color sum = Color.black;
+                    Color sum = Color.clear;
                     for (int s = 0; s < Extensions.get_length(samples); s++)
                     {
                         // Pens with rad 4 or less use a fixed strength of 1.4 instead of hardness.
@@ -542,8 +542,8 @@ public class Drawing : MonoBehaviour
         float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
         float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
         float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
-        float width = maxX - minX;
-        float height = maxY - minY;
+        float width = Mathf.Floor(maxX - minX);
+        float height = Mathf.Floor(maxY - minY);
         float boundsSqr = (rad + 1f) * (rad + 1f);
         Color[] pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
         Vector2 offset = new Vector2(minX, minY);
@@ -587,8 +587,8 @@ public class Drawing : MonoBehaviour
         float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
         float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
         float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
-        float width = maxX - minX;
-        float height = maxY - minY;
+        float width = Mathf.Floor(maxX - minX);
+        float height = Mathf.Floor(maxY - minY);
         float boundsSqr = (rad + 1f) * (rad + 1f);
         Color[] pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
         Vector2 offset = new Vector2(minX, minY);
@@ -650,8 +650,8 @@ public class Drawing : MonoBehaviour
         minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
         maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
         maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
-        width = maxX - minX;
-        height = maxY - minY;
+        width = Mathf.Floor(maxX - minX);
+        height = Mathf.Floor(maxY - minY);
         // Unlike pencil, pen and felt, brush and chalk cut off at rad itself, with no extra pixel.
         radiusSqr = rad * rad;
         pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
@@ -760,10 +760,10 @@ public class Drawing : MonoBehaviour
         int j;
         float temp;
         i = 0;
-        while (i < width)
+        while (i < width / 2)
         {
-            j = 0;
-            while (j < height)
+            j = i;
+            while (j < height - 1 - i)
             {
                 temp = matrix[i, j];
                 matrix[i, j] = matrix[j, width - 1 - i];
@@ -796,8 +796,8 @@ public class Drawing : MonoBehaviour
         minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
         maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
         maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
-        width = maxX - minX;
-        height = maxY - minY;
+        width = Mathf.Floor(maxX - minX);
+        height = Mathf.Floor(maxY - minY);
         radiusSqr = rad * rad;
         pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
         Vector2 offset = new Vector2(minX, minY);
@@ -851,8 +851,8 @@ public class Drawing : MonoBehaviour
         float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
         float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
         float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
-        float width = maxX - minX;
-        float height = maxY - minY;
+        float width = Mathf.Floor(maxX - minX);
+        float height = Mathf.Floor(maxY - minY);
         float boundsSqr = (rad + 1f) * (rad + 1f);
         Color[] pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
         Vector2 offset = new Vector2(minX, minY);
@@ -924,8 +924,8 @@ public class Drawing : MonoBehaviour
         minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
         maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
         maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
-        width = maxX - minX;
-        height = maxY - minY;
+        width = Mathf.Floor(maxX - minX);
+        height = Mathf.Floor(maxY - minY);
         float boundsSqr = (rad + 1f) * (rad + 1f);
         pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
         Vector2 offset = new Vector2(minX, minY);

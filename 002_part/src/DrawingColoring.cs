@@ -199,8 +199,8 @@ public class DrawingColoring : MonoBehaviour {
 	    var maxY = Mathf.Clamp(Mathf.Max(from.y, to.y)+padding, 0, tex.height);
 	    var maxX = Mathf.Clamp(Mathf.Max(from.x, to.x)+padding, 0, tex.width);
 	    
-		var width = maxX-minX;
-		var height = maxY-minY;
+		var width = Mathf.Floor(maxX-minX);
+		var height = Mathf.Floor(maxY-minY);
 		    
 	    var radSquared = rad*rad;
 	    var totalLength = (rad+1) * (rad+1);
@@ -267,8 +267,8 @@ public class DrawingColoring : MonoBehaviour {
 	    var maxY = Mathf.Clamp(Mathf.Max(from.y, to.y)+padding, 0, tex.height);
 	    var maxX = Mathf.Clamp(Mathf.Max(from.x, to.x)+padding, 0, tex.width);
 	    
-		var width = maxX-minX;
-		var height = maxY-minY;
+		var width = Mathf.Floor(maxX-minX);
+		var height = Mathf.Floor(maxY-minY);
 		    
 	    var radSquared = rad*rad;
 	    var totalLength = (rad+1) * (rad+1);
@@ -323,8 +323,8 @@ public class DrawingColoring : MonoBehaviour {
 	    var maxY = Mathf.Clamp(Mathf.Max(from.y, to.y)+padding, 0, tex.height);
 	    var maxX = Mathf.Clamp(Mathf.Max(from.x, to.x)+padding, 0, tex.width);
 	    
-		var width = maxX-minX;
-		var height = maxY-minY;
+		var width = Mathf.Floor(maxX-minX);
+		var height = Mathf.Floor(maxY-minY);
 		    
 	    var radSquared = rad*rad;
 	    
@@ -441,8 +441,8 @@ public class DrawingColoring : MonoBehaviour {
 	
 	public void RotateMatrix(float[,] matrix, int width, int height) {
 	
-	    for(var i=0; i<width; i++) {
-	        for(var j=0; j<height; j++) {
+	    for(var i=0; i<width/2; i++) {
+	        for(var j=i; j<height-1-i; j++) {
 	            var tmp = matrix[i,j];
 	            matrix[i,j] = matrix[j,width-1-i];
 	            matrix[j,width-1-i] = matrix[width-1-i,height-1-j];
@@ -462,8 +462,8 @@ public class DrawingColoring : MonoBehaviour {
 	    var maxY = Mathf.Clamp(Mathf.Max(from.y, to.y)+padding, 0, tex.height);
 	    var maxX = Mathf.Clamp(Mathf.Max(from.x, to.x)+padding, 0, tex.width);
 	    
-		var width = maxX-minX;
-		var height = maxY-minY;
+		var width = Mathf.Floor(maxX-minX);
+		var height = Mathf.Floor(maxY-minY);
 		    
 	    var radSquared = rad*rad;
 	    var totalLength = (rad+1) * (rad+1);
@@ -531,8 +531,8 @@ public class DrawingColoring : MonoBehaviour {
 	    var maxY = Mathf.Clamp(Mathf.Max(from.y, to.y)+radius, 0, tex.height);
 	    var maxX = Mathf.Clamp(Mathf.Max(from.x, to.x)+radius, 0, tex.width);
 	    
-		var width = maxX-minX;
-		var height = maxY-minY;
+		var width = Mathf.Floor(maxX-minX);
+		var height = Mathf.Floor(maxY-minY);
 		    
 	    var radSquared = rad*rad;
 	    var totalLength = (rad+1) * (rad+1);
