@@ -146,8 +146,10 @@ public class Game : MonoBehaviour
 	public virtual IEnumerator LoadTextureAvatars(string path, int index){
 		WWW www = new WWW(path);
 		yield return www;
-		if (www.error != null)
+		if (www.error != null){
 			Debug.Log(www.error);
+			yield break;
+		}
 		Texture2D tex = www.textureNonReadable;
 		avatars[index] = tex;
 	}
@@ -156,8 +158,10 @@ public class Game : MonoBehaviour
 	public virtual IEnumerator LoadTextureGUI(string path, int index){
 		WWW www = new WWW(path);
 		yield return www;
-		if (www.error != null)
+		if (www.error != null){
 			Debug.Log(www.error);
+			yield break;
+		}
 		Texture2D tex = www.textureNonReadable;
 		// 0 and 1 are the race bar's back and front, 2 and 3 the power bar's. Any other index is
 		// ignored.
