@@ -9,12 +9,12 @@ using Xunit;
 
 public class RacingTests : GameTest
 {
-    /// <summary>Writes the track map of the 5+ track 1 (128x80 for the 1280x800 track): alpha 0 where crash(x, y) holds, else 1.</summary>
-    void Map(Func<int, int, bool> crash)
+    /// <summary>Writes the track map of the 5+ track 1 (128x80 for the 1280x800 track): alpha 0 (or the given surface's) where crash(x, y) holds, else 1.</summary>
+    void Map(Func<int, int, bool> crash, float surface = 0)
     {
         var t = new Texture2D(128, 80);
         for (int x = 0; x < 128; x++)
-            for (int y = 0; y < 80; y++) t.SetPixel(x, y, new Color(0.5f, 0.5f, 0.5f, crash(x * 10, 800 - y * 10) ? 0 : 1));
+            for (int y = 0; y < 80; y++) t.SetPixel(x, y, new Color(0.5f, 0.5f, 0.5f, crash(x * 10, 800 - y * 10) ? surface : 1));
         Directory.CreateDirectory(Path.Combine(Res, "Racing/Tracks/5+"));
         File.WriteAllBytes(Path.Combine(Res, "Racing/Tracks/5+/1map.png"), t.EncodeToPNG());
     }
@@ -76,6 +76,25 @@ public class RacingTests : GameTest
         for (int i = 0; i < 1000 && play.outoftrack; i++) Engine.Step();
         Assert.False(play.outoftrack);
         Assert.True(Vector2.Distance(GamePlay.carPos, GamePlay.trackPoints[8]) < 8, GamePlay.carPos.ToString());
+    }
+
+    [Fact]
+    public void TheVergeHalvesTheSpeedAndEveryLapRestartsTheLapTime()
+    {
+        Map((x, y) => x >= 550 && x < 600 && y >= 530 && y < 590, 0.8f);
+        EnterRacing();
+        OnePlayer("click 875 340");
+        Do("drag 580 777 700 777");
+        var speeds = new List<float>();
+        for (int i = 0; i < 3000 && GamePlay.currentLap < 1; i++) { Engine.Step(); speeds.Add(GamePlay.carSpeed); }
+        Assert.Equal(2, speeds.Distinct().Count(v => v > 0));
+        Assert.Equal(speeds.Max() / 2, speeds.Where(v => v > 0).Min(), 3);
+        // A slower second lap: the slider goes to 0 for a while. Its time still starts again at the line.
+        Do("drag 700 777 580 777");
+        Do("frames 150");
+        Do("drag 580 777 700 777");
+        for (int i = 0; i < 3000 && GamePlay.currentLap < 2; i++) Engine.Step();
+        Assert.InRange(GamePlay.currTime, 0f, 0.05f);
     }
 
     [Fact]

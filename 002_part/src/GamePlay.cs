@@ -338,8 +338,8 @@ public class GamePlay : MonoBehaviour
 			{
 				if(playernr == 1)
 				{
-					// The stored time is replaced only by a faster lap, and currTime is reset only
-					// then. After a slower lap currTime keeps running.
+					// The stored time is replaced only by a faster lap. currTime is reset after
+					// every lap.
 					if(currTime < Game.p1Time)
 					{
 						Game.p1Time = currTime;
@@ -357,6 +357,7 @@ public class GamePlay : MonoBehaviour
 						}
 					}
 				}
+				currTime = 0;
 				PlaySound("Lap", raceLapAC);
 				currentLap++;
 	
@@ -497,9 +498,8 @@ public class GamePlay : MonoBehaviour
 							carSpeed = 0;
 						} else {
 							PlaySound ( "OutOfBounds", carOutofBoundsAC);
-							// This multiplies by 0.5 * 75 * 0.0333, which is 1.25, so on the verge
-							// speed is scaled by that factor rather than halved.
-							carSpeed *= 0.5f * speedMultiplier * deltaTime;
+							// On the verge speed is halved.
+							carSpeed *= 0.5f;
 						}
 					}
 
@@ -562,9 +562,8 @@ public class GamePlay : MonoBehaviour
 				else if (carAngle < 0)
 					carAngle += 360;
 
-				// These checks are one-sided. Any negative difference passes, not only a small
-				// one.
-				if ((diffX < 5) && (diffY < 5) && (diff < 5)) {
+				// Each difference must be small in either direction.
+				if ((Mathf.Abs(diffX) < 5) && (Mathf.Abs(diffY) < 5) && (Mathf.Abs(diff) < 5)) {
 					outoftrack = false;
 					animplaying=false;
 				}
