@@ -505,9 +505,10 @@ public partial class Learning {
             guiInstances = new GUITexture[Mathf.RoundToInt(Random.Range(1f,10f))];
             
             for(int i = 0;i < guiInstances.Length;i++) {
-                // Each copy is made only once the template has a texture, so every sticker shows
-                // the loaded image.
-                while(questionGUITexture.texture == null) {
+                // If the template has no texture, another random sticker is loaded before the
+                // copy is made, so the main thread never waits on a load that cannot finish.
+                if(questionGUITexture.texture == null) {
+                    questionGUITexture.texture = DeviceResources.Load("Resources/Stickers/" + stickerNames[Mathf.RoundToInt(Random.Range(0f,26f))] + ".png");
                 }
                 
                 // Each copy is cloned from the template and takes its texture and position
