@@ -388,7 +388,7 @@ public class no : MonoBehaviour
           
         //credits
         Localization.langs["home_credits"]="Anbefalinger";
-        Localization.langs["credits_contact"]="Støtte:\nnsupport@toymaker.example";
+        Localization.langs["credits_contact"]="Støtte:\nsupport@toymaker.example";
         Localization.langs["credits_text"]="Dr. Marta Lind, som er ekspert på småbarnspedagogikk, har vært med på å velge ut innholdet i denne belsarel for å sikre at det passer til barns utvikling. Utvalget av tegninger som skal fargelegges, og bilder samt måten bokstavene skrives på, er tilpasset de innlæringsmessige evnene til barn i førskolealder. Spillene stimulerer øye-hånd-koordinasjon og konsentrasjonsevnen. Produktet er utviklet for å styrke finmotorikken, kreativiteten, forestillingsevnen og fantasien.\n\nÅ se fjernsyn er i bunn og grunn en passiv aktivitet for barnet. Bruken av et nettbrett gir imidlertid mulighet til maksimalt samspill mellom barnet og leketøyet. Samspillet er direkte (uten mellomledd som mus eller et tastatur, som ville ha vært tilfelle med en datamaskin), og du kan differensiere vanskelighetsgraden etter barnets alder og evner. Barnet lærer alltid noe av samspillet med nettbrettet, selv når barnet prøver seg frem og gjør feil, fordi det hjelper barnet med å se sammenhengen mellom årsak og virkning.\n\nEn pedagogisk bruk av gjenstandene forutsetter selvsagt tilstedeværelsen av en forelder, som kan velge ut innhold, styre tidsforbruket (for å variere aktivitetene og opplevelsene) og hjelpe barnet med å komme i gang med aktivitetene.";
           
         //race
