@@ -16,53 +16,55 @@ public partial class Learning : MonoBehaviour {
 		Texture2D aux = www.textureNonReadable;
 		switch(index) {
 			case 0:
-				switchCaseTex = null;
+				Destroy(switchCaseTex);
 				switchCaseTex = aux;
 				break;
 				
 			case 1:
-				pointTex = null;
+				Destroy(pointTex);
 				pointTex = aux;
 				break;
 				
 			case 2:
-				micTex = null;
+				Destroy(micTex);
 				micTex = aux;
 				break;
 			
 			case 3:
-				micIconTex = null;
+				Destroy(micIconTex);
 				micIconTex = aux;
 				break;
 				
 			case 4:
-				micDIconTex = null;
+				Destroy(micDIconTex);
 				micDIconTex = aux;
 				break;
 				
 			case 5:
-				micSlideTex = null;
+				Destroy(micSlideTex);
 				micSlideTex = aux;
 				break;
 				
 			case 6:
-				backgroundGUITexture.texture = null;
+				Destroy(backgroundGUITexture.texture);
 				backgroundGUITexture.texture = aux;
 				break;
 
 			case 7:
-				questionGUITexture.texture = null;
+				if (questionGUITexture.texture != letterTex) Destroy(questionGUITexture.texture);
 				questionGUITexture.texture = aux;
 				break;
 
 			case 8:
-				letterTex = null;
+				Destroy(letterTex);
 				letterTex = www.texture;
+				Destroy(aux);
 				break;
 			
 			case 9:
-				imgTex = null;
+				Destroy(imgTex);
 				imgTex = www.texture;
+				Destroy(aux);
 				
 				// This relies on index 8 having finished first. Otherwise the question shows
 				// whatever letterTex held before.
@@ -79,23 +81,27 @@ public partial class Learning : MonoBehaviour {
 				break;
 				
 			case 10:
-				ButtonTextStyle1.normal.background = null;
+				Destroy(ButtonTextStyle1.normal.background);
 				ButtonTextStyle1.normal.background = aux;
 				break;
 
 			case 11:
-				ButtonTextStyle2.normal.background = null;
+				Destroy(ButtonTextStyle2.normal.background);
 				ButtonTextStyle2.normal.background = aux;
 				break;
 
 			case 12:
-				ButtonTextStyle3.normal.background = null;
+				Destroy(ButtonTextStyle3.normal.background);
 				ButtonTextStyle3.normal.background = aux;
 				break;
 
 			case 13:
-				questionGUITexture2.texture = null;
+				Destroy(questionGUITexture2.texture);
 				questionGUITexture2.texture = aux;
+				break;
+
+			default:
+				Destroy(aux);
 				break;
 		}
 		www.Dispose();
