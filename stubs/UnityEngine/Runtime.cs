@@ -175,7 +175,7 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Field)] public class HideInInspector : Attribute { }
 }
 
-// Learning.6.cs names this namespace (nothing in it is called).
+// Learning.Recording.cs names this namespace (nothing in it is called).
 namespace UnityEngine.SceneManagement
 {
     public static class SceneManager { }
