@@ -1,4 +1,4 @@
-// The main level ("BelsaRel", loaded by loadingscreen.cs; "MainScreen" is built the same) with the drawing canvas,
+// The main level ("BelsaRel", loaded by 002_part/src/LoadingScreen.cs; "MainScreen" is built the same) with the drawing canvas,
 // the menu prefab, the sticker manager and the sliders; the coloring-page level.
 using System.Reflection;
 using UnityEngine;

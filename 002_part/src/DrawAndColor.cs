@@ -5,7 +5,7 @@ using System.IO;
 using UnityEngine;
 
 /// <summary>
-/// The drawing canvas (object tagged "Draw"): DrawAndColorMenu, MainMenu, sliders and mainscreen
+/// The drawing canvas (object tagged "Draw"): DrawAndColorMenu, MainMenu, sliders and MainScreen
 /// send it the tool and slider messages. The drawing is a screen-sized texture (bottom-left origin,
 /// as touches are) painted with Drawing.cs and laid over the user's background picture, if any.
 /// </summary>

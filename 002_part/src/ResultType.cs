@@ -1,4 +1,4 @@
-// AndroidDevice2's verdict on this device's compatibility.
+// AndroidDevices' verdict on this device's compatibility.
 public enum ResultType
 {
 	PerfectDevice,

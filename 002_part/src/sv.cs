@@ -531,4 +531,4 @@ public virtual void Main ()
 	Localization.langs["download_button1"]="Download";
 	Localization.langs["download_button2"]="Background";
 	}//Main
-}//LocalizationLoader8
+}//sv
