@@ -117,7 +117,7 @@ public class Discover : MonoBehaviour
         // Must run before x and y are set below, because ResetBaseTexture reuses those fields as
         // loop counters.
         this.ResetBaseTexture(this.baseTex, new Color(1f, 1f, 1f, 1f));
-        this.baseGUITexture.texture = (Texture)this.baseTex;
+        this.baseGUITexture.texture = this.baseTex;
 
         this.currentLiquid = 1f;
         this.currentTexture = 0;
@@ -134,7 +134,7 @@ public class Discover : MonoBehaviour
         this.startRect = new Rect(113 * x, 150 * y, 900 * x, 453 * y);
         this.animRect = new Rect(160 * x, 125 * y, 750 * x, 453 * y);
 
-        backgroundGUITexture.texture = (Texture)this.backgroundTexs[this.currentTexture];
+        backgroundGUITexture.texture = this.backgroundTexs[this.currentTexture];
 
         // Position (0,1) with zero scale makes pixelInset an absolute pixel rect anchored at the
         // top-left of the screen. Its y is therefore negative to go down the screen: -575*y puts
@@ -165,11 +165,11 @@ public class Discover : MonoBehaviour
         }
         if (age < 5)
         {
-            this.answersGUITextures[0].texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[0].texturePath + ".png");
-            this.answersGUITextures[1].texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[1].texturePath + ".png");
-            this.answersGUITextures[2].texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[2].texturePath + ".png");
-            this.answersGUITextures[3].texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[3].texturePath + ".png");
-            this.answersGUITextures[4].texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[4].texturePath + ".png");
+            this.answersGUITextures[0].texture = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[0].texturePath + ".png");
+            this.answersGUITextures[1].texture = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[1].texturePath + ".png");
+            this.answersGUITextures[2].texture = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[2].texturePath + ".png");
+            this.answersGUITextures[3].texture = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[3].texturePath + ".png");
+            this.answersGUITextures[4].texture = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[4].texturePath + ".png");
 
             this.answersGUITextures[0].transform.position = new Vector3(0, 1, 0.000002f);
             this.answersGUITextures[0].transform.localScale = Vector3.zero;
@@ -206,7 +206,7 @@ public class Discover : MonoBehaviour
        
 
         this.liquidGUITexture.pixelInset = new Rect(1040 * x, this.targetLiquidPosY, 75 * x, 350 * y);
-        this.backgroundGUITexture.texture = (Texture)this.backgroundTexs[this.currentTexture];
+        this.backgroundGUITexture.texture = this.backgroundTexs[this.currentTexture];
         this.accurateImgRect = new Rect(155 * x, 225 * y, 760 * x, 455 * y);
         this.answerCount = 0;
 
@@ -304,7 +304,7 @@ public class Discover : MonoBehaviour
                 this.normalScreen = tex;
                 break;
             case 2:
-                this.overlayGUITexture.texture = (Texture)tex;
+                this.overlayGUITexture.texture = tex;
                 break;
             case 3:
                 this.rightScore = tex;
@@ -330,7 +330,7 @@ public class Discover : MonoBehaviour
         }
 
         Texture2D tex = www.textureNonReadable;
-        answersGUITextures[index].texture = (Texture)tex;
+        answersGUITextures[index].texture = tex;
     }
 
     /// <summary>
@@ -342,7 +342,7 @@ public class Discover : MonoBehaviour
         // Runs before the layout scale is computed further down, since ResetBaseTexture overwrites
         // x and y.
         this.ResetBaseTexture(this.baseTex, new Color(1f, 1f, 1f, 1f));
-        this.baseGUITexture.texture = (Texture)this.baseTex;
+        this.baseGUITexture.texture = this.baseTex;
 
         this.currentLiquid = 1f;
         this.currentTexture = 0;
@@ -482,7 +482,7 @@ public class Discover : MonoBehaviour
         this.startRect = new Rect(113 * x, 150 * y, 900 * x, 453 * y);
         this.animRect = new Rect(160 * x, 125 * y, 750 * x, 453 * y);
 
-        this.backgroundGUITexture.texture = (Texture)this.backgroundTexs[this.currentTexture];
+        this.backgroundGUITexture.texture = this.backgroundTexs[this.currentTexture];
 
         this.backgroundGUITexture.transform.position = new Vector3(0, 1, 0);
         this.backgroundGUITexture.transform.localScale = Vector3.zero;
@@ -509,11 +509,11 @@ public class Discover : MonoBehaviour
         }
         if (age < 5)
         {
-            this.answersGUITextures[0].texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[0].texturePath + ".png");
-            this.answersGUITextures[1].texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[1].texturePath + ".png");
-            this.answersGUITextures[2].texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[2].texturePath + ".png");
-            this.answersGUITextures[3].texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[3].texturePath + ".png");
-            this.answersGUITextures[4].texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[4].texturePath + ".png");
+            this.answersGUITextures[0].texture = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[0].texturePath + ".png");
+            this.answersGUITextures[1].texture = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[1].texturePath + ".png");
+            this.answersGUITextures[2].texture = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[2].texturePath + ".png");
+            this.answersGUITextures[3].texture = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[3].texturePath + ".png");
+            this.answersGUITextures[4].texture = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[4].texturePath + ".png");
 
             this.answersGUITextures[0].transform.position = new Vector3(0, 1, 0.000002f);
             this.answersGUITextures[0].transform.localScale = Vector3.zero;
@@ -570,7 +570,7 @@ public class Discover : MonoBehaviour
         this.liquidGUITexture.transform.position = new Vector3(0, 1, 0.000002f);
         this.liquidGUITexture.transform.localScale = Vector3.zero;
         this.liquidGUITexture.pixelInset = new Rect(1040 * x, this.targetLiquidPosY, 75 * x, 360 * y);
-        this.backgroundGUITexture.texture = (Texture)this.backgroundTexs[this.currentTexture];
+        this.backgroundGUITexture.texture = this.backgroundTexs[this.currentTexture];
         // The scratchable area is tested against touch coordinates with the origin at the
         // bottom-left, so its y counts up from the bottom of the screen.
         this.accurateImgRect = new Rect(155 * x, 225 * y, 760 * x, 455 * y);
@@ -679,7 +679,7 @@ public class Discover : MonoBehaviour
         {
             this.startScreen = DeviceResources.Load("Resources/Activities/Discover/Overlays/DiscoverStart5-.png");
             this.normalScreen = DeviceResources.Load("Resources/Activities/Discover/Overlays/Discover5-.png");
-            this.overlayGUITexture.texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Overlays/Discover5-.png");
+            this.overlayGUITexture.texture = DeviceResources.Load("Resources/Activities/Discover/Overlays/Discover5-.png");
             this.rightScore = DeviceResources.Load("Resources/Activities/Discover/Answers/RightAnswer5-.png");
             this.wrongScore = DeviceResources.Load("Resources/Activities/Discover/Answers/WrongAnswer5-.png");
         }
@@ -687,7 +687,7 @@ public class Discover : MonoBehaviour
         {
             this.startScreen = DeviceResources.Load("Resources/Activities/Discover/Overlays/DiscoverStart5+.png");
             this.normalScreen = DeviceResources.Load("Resources/Activities/Discover/Overlays/Discover5+.png");
-            this.overlayGUITexture.texture = (Texture)DeviceResources.Load("Resources/Activities/Discover/Overlays/Discover5+.png");
+            this.overlayGUITexture.texture = DeviceResources.Load("Resources/Activities/Discover/Overlays/Discover5+.png");
             this.rightScore = DeviceResources.Load("Resources/Activities/Discover/Answers/RightAnswer5+.png");
             this.wrongScore = DeviceResources.Load("Resources/Activities/Discover/Answers/WrongAnswer5+.png");
         }
@@ -1392,7 +1392,7 @@ public class Discover : MonoBehaviour
             if (newGame == true)
             {
                 newGame = false;
-                this.baseGUITexture.texture = (Texture)this.baseTex;
+                this.baseGUITexture.texture = this.baseTex;
                 this.overlayGUITexture.texture = this.normalScreen;
             }
             else
@@ -1430,7 +1430,7 @@ public class Discover : MonoBehaviour
                             {
                                 this.gameComplete = true;
                                 this.gameActive = false;
-                                this.baseGUITexture.texture = (Texture)this.dummyBaseTex;
+                                this.baseGUITexture.texture = this.dummyBaseTex;
                             }
                             else
                             {
@@ -1444,14 +1444,14 @@ public class Discover : MonoBehaviour
                                 newRect.y = newY;
                                 this.liquidGUITexture.pixelInset = newRect;
                                 this.currentTexture++;
-                                this.backgroundGUITexture.texture = (Texture)this.backgroundTexs[this.currentTexture];
+                                this.backgroundGUITexture.texture = this.backgroundTexs[this.currentTexture];
                                 // Younger children see picture answers, reloaded for each round.
                                 // Older children get text labels drawn in OnGUI from the same
                                 // answers entry, so nothing is loaded in their branch.
                                 for (int j = 0; j < this.answersGUITextures.Length; j++)
                                 {
                                     this.answersGUITextures[j].texture
-                        = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[j].texturePath + ".png");
+                        = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[j].texturePath + ".png");
                                 }
                             }
                         }
@@ -1466,7 +1466,7 @@ public class Discover : MonoBehaviour
                             {
                                 this.gameComplete = true;
                                 this.gameActive = false;
-                                this.baseGUITexture.texture = (Texture)this.dummyBaseTex;
+                                this.baseGUITexture.texture = this.dummyBaseTex;
                             }
                             else
                             {
@@ -1477,11 +1477,11 @@ public class Discover : MonoBehaviour
                                 newRect.y = newY;
                                 this.liquidGUITexture.pixelInset = newRect;
                                 this.currentTexture++;
-                                this.backgroundGUITexture.texture = (Texture)this.backgroundTexs[this.currentTexture];
+                                this.backgroundGUITexture.texture = this.backgroundTexs[this.currentTexture];
                                 for (int j = 0; j < this.answersGUITextures.Length; j++)
                                 {
                                     this.answersGUITextures[j].texture
-                        = (Texture)DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[j].texturePath + ".png");
+                        = DeviceResources.Load("Resources/Activities/Discover/Answers/5-/" + this.answers[this.currentTexture].discoverAnswers[j].texturePath + ".png");
                                 }
                             }
                         }
@@ -1510,7 +1510,7 @@ public class Discover : MonoBehaviour
                             {
                                 this.gameComplete = true;
                                 this.gameActive = false;
-                                this.baseGUITexture.texture = (Texture)this.dummyBaseTex;
+                                this.baseGUITexture.texture = this.dummyBaseTex;
                             }
                             else
                             {
@@ -1521,7 +1521,7 @@ public class Discover : MonoBehaviour
                                 newRect.y = newY;
                                 this.liquidGUITexture.pixelInset = newRect;
                                 this.currentTexture++;
-                                this.backgroundGUITexture.texture = (Texture)this.backgroundTexs[this.currentTexture];
+                                this.backgroundGUITexture.texture = this.backgroundTexs[this.currentTexture];
                             }
                         }
                         else
@@ -1535,7 +1535,7 @@ public class Discover : MonoBehaviour
                             {
                                 this.gameComplete = true;
                                 this.gameActive = false;
-                                this.baseGUITexture.texture = (Texture)this.dummyBaseTex;
+                                this.baseGUITexture.texture = this.dummyBaseTex;
                             }
                             else
                             {
@@ -1546,7 +1546,7 @@ public class Discover : MonoBehaviour
                                 newRect.y = newY;
                                 this.liquidGUITexture.pixelInset = newRect;
                                 this.currentTexture++;
-                                this.backgroundGUITexture.texture = (Texture)this.backgroundTexs[this.currentTexture];
+                                this.backgroundGUITexture.texture = this.backgroundTexs[this.currentTexture];
                             }
                         }
 

@@ -54,13 +54,13 @@ public partial class DrawAndColorMenu : MonoBehaviour {
 			Resources.UnloadAsset(drawerImages[i]);
 		if(age < 5)
 		{
-			drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Games/5-/Main.png");
-			drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/Games/5-/Main2.png");
+			drawerImages[0] = DeviceResources.Load ("Resources/Activities/Games/5-/Main.png");
+			drawerImages[1] = DeviceResources.Load ("Resources/Activities/Games/5-/Main2.png");
 		}
 		else
 		{
-			drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Games/5-/Main.png");
-			drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/Games/5-/Main2.png");
+			drawerImages[0] = DeviceResources.Load ("Resources/Activities/Games/5-/Main.png");
+			drawerImages[1] = DeviceResources.Load ("Resources/Activities/Games/5-/Main2.png");
 		}
 	}
 
@@ -75,13 +75,13 @@ public partial class DrawAndColorMenu : MonoBehaviour {
 			Resources.UnloadAsset(drawerImages[i]);
 		if(age < 5)
 		{
-			drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Games/5-/Main.png");
-			drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/Games/5-/Main2_grey.png");
+			drawerImages[0] = DeviceResources.Load ("Resources/Activities/Games/5-/Main.png");
+			drawerImages[1] = DeviceResources.Load ("Resources/Activities/Games/5-/Main2_grey.png");
 		}
 		else
 		{
-			drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Games/5-/Main.png");
-			drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/Games/5-/Main2_grey.png");
+			drawerImages[0] = DeviceResources.Load ("Resources/Activities/Games/5-/Main.png");
+			drawerImages[1] = DeviceResources.Load ("Resources/Activities/Games/5-/Main2_grey.png");
 		}
 	}
 
@@ -100,85 +100,85 @@ public partial class DrawAndColorMenu : MonoBehaviour {
 		{
 			if(currentOption == 1)
 			{
-				drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring1.png");
-				drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring2.png");
-				drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring3.png");
-				drawerImages[3] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring4.png");
-				drawerImages[4] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring5.png");
-				drawerImages[5] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring6.png");
-				drawerImages[6] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring7.png");
-				drawerImages[7] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring8.png");
+				drawerImages[0] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring1.png");
+				drawerImages[1] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring2.png");
+				drawerImages[2] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring3.png");
+				drawerImages[3] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring4.png");
+				drawerImages[4] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring5.png");
+				drawerImages[5] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring6.png");
+				drawerImages[6] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring7.png");
+				drawerImages[7] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring8.png");
 			}
 			else if(currentOption == 2)
-				drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Learning/Drawer/5+/Learning.png");
+				drawerImages[0] = DeviceResources.Load ("Resources/Activities/Learning/Drawer/5+/Learning.png");
 			else if(currentSubOption == -1)
 			{
 				if(DAC_Enabled)
 				{
-					drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/DrawAndColor/Common/5-/tools1.png");
-					drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5-/tools2.png");
-					drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5-/tools3.png");
+					drawerImages[0] = DeviceResources.Load ("Resources/Activities/DrawAndColor/Common/5-/tools1.png");
+					drawerImages[1] = DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5-/tools2.png");
+					drawerImages[2] = DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5-/tools3.png");
 				}
 				else if(Col_Enabled)
 				{
 					// At any difficulty other than 1 only slot 1 is reloaded, so slots 0 and 2
 					// stay unloaded on this path.
 					if(Coloring.difficultyLevel != 1)
-						drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=2/ColoringDif2_2.png");
+						drawerImages[1] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=2/ColoringDif2_2.png");
 					else
 					{
-						drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_1.png");
-						drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_2.png");
-						drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_3.png");
+						drawerImages[0] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_1.png");
+						drawerImages[1] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_2.png");
+						drawerImages[2] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_3.png");
 					}
 				}
 			}
 			else if(currentSubOption == 7)
 			{
-				drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker1.png");
-				drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker2.png");
-				drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker3.png");
-				drawerImages[3] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker4.png");
-				drawerImages[4] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker5.png");
-				drawerImages[5] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker6.png");
-				drawerImages[6] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker7.png");
-				drawerImages[7] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker8.png");
+				drawerImages[0] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker1.png");
+				drawerImages[1] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker2.png");
+				drawerImages[2] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker3.png");
+				drawerImages[3] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker4.png");
+				drawerImages[4] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker5.png");
+				drawerImages[5] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker6.png");
+				drawerImages[6] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker7.png");
+				drawerImages[7] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker8.png");
 			}
 		}
 		else
 		{
 			if(currentOption == 1)
 			{
-				drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring1.png");
-				drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring2.png");
-				drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring3.png");
-				drawerImages[3] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring4.png");
-				drawerImages[4] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring5.png");
-				drawerImages[5] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring6.png");
-				drawerImages[6] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring7.png");
-				drawerImages[7] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring8.png");
-				drawerImages[8] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring9.png");
-				drawerImages[9] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring10.png");
+				drawerImages[0] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring1.png");
+				drawerImages[1] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring2.png");
+				drawerImages[2] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring3.png");
+				drawerImages[3] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring4.png");
+				drawerImages[4] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring5.png");
+				drawerImages[5] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring6.png");
+				drawerImages[6] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring7.png");
+				drawerImages[7] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring8.png");
+				drawerImages[8] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring9.png");
+				drawerImages[9] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring10.png");
 			}
 			else if(currentOption == 2)
-				drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Learning/Drawer/5+/Learning.png");
+				drawerImages[0] = DeviceResources.Load ("Resources/Activities/Learning/Drawer/5+/Learning.png");
 			else if(currentSubOption == -1)
 			{
 				if(DAC_Enabled)
 				{
-					drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/DrawAndColor/Common/5+/tools1.png");
-					drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5+/tools2.png");
-					drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5+/tools3.png");
+					drawerImages[0] = DeviceResources.Load ("Resources/Activities/DrawAndColor/Common/5+/tools1.png");
+					drawerImages[1] = DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5+/tools2.png");
+					drawerImages[2] = DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5+/tools3.png");
 				}
 				else if(Col_Enabled)
 				{
 					if(Coloring.difficultyLevel != 1)
-						drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=2/ColoringDif2_2.png");
+						drawerImages[1] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=2/ColoringDif2_2.png");
 					else
 					{
-						drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_1.png");
-						drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_2.png");
-						drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_3.png");
+						drawerImages[0] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_1.png");
+						drawerImages[1] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_2.png");
+						drawerImages[2] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_3.png");
 					}
 				}
 
@@ -190,30 +190,30 @@ public partial class DrawAndColorMenu : MonoBehaviour {
 				// drawerImages to hold at least 13 entries.
 				if(stickerMenuOption == 5)
 				{
-					drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker1.png");
-					drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker2.png");
-					drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker3.png");
-					drawerImages[3] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker4.png");
-					drawerImages[4] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker5.png");
-					drawerImages[5] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker6.png");
-					drawerImages[6] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker7.png");
-					drawerImages[7] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker8.png");
+					drawerImages[0] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker1.png");
+					drawerImages[1] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker2.png");
+					drawerImages[2] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker3.png");
+					drawerImages[3] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker4.png");
+					drawerImages[4] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker5.png");
+					drawerImages[5] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker6.png");
+					drawerImages[6] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker7.png");
+					drawerImages[7] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker8.png");
 				}
 				else
 				{
-					drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Menu/StickersMenu1.png");
-					drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Menu/StickersMenu2.png");
-					drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Animals/sticker1.png");
-					drawerImages[3] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Animals/sticker2.png");
-					drawerImages[4] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Cars/sticker1.png");
-					drawerImages[5] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Cars/sticker2.png");
-					drawerImages[6] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker1.png");
-					drawerImages[7] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker2.png");
-					drawerImages[8] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker3.png");
-					drawerImages[9] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker1.png");
-					drawerImages[10] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker2.png");
-					drawerImages[11] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker3.png");
-					drawerImages[12] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Truck/sticker1.png");
+					drawerImages[0] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Menu/StickersMenu1.png");
+					drawerImages[1] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Menu/StickersMenu2.png");
+					drawerImages[2] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Animals/sticker1.png");
+					drawerImages[3] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Animals/sticker2.png");
+					drawerImages[4] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Cars/sticker1.png");
+					drawerImages[5] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Cars/sticker2.png");
+					drawerImages[6] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker1.png");
+					drawerImages[7] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker2.png");
+					drawerImages[8] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker3.png");
+					drawerImages[9] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker1.png");
+					drawerImages[10] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker2.png");
+					drawerImages[11] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker3.png");
+					drawerImages[12] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Truck/sticker1.png");
 				}
 			}
 		}
@@ -232,14 +232,14 @@ public partial class DrawAndColorMenu : MonoBehaviour {
 		{
 			if(currentOption == 1)
 			{
-				drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring1_grey.png");
-				drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring2_grey.png");
-				drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring3_grey.png");
-				drawerImages[3] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring4_grey.png");
-				drawerImages[4] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring5_grey.png");
-				drawerImages[5] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring6_grey.png");
-				drawerImages[6] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring7_grey.png");
-				drawerImages[7] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring8_grey.png");
+				drawerImages[0] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring1_grey.png");
+				drawerImages[1] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring2_grey.png");
+				drawerImages[2] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring3_grey.png");
+				drawerImages[3] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring4_grey.png");
+				drawerImages[4] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring5_grey.png");
+				drawerImages[5] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring6_grey.png");
+				drawerImages[6] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring7_grey.png");
+				drawerImages[7] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5-/Coloring8_grey.png");
 			}
 			else if(currentSubOption == -1)
 			{
@@ -247,68 +247,68 @@ public partial class DrawAndColorMenu : MonoBehaviour {
 				// above. Slot 1 uses the same non-grey file as in the active state.
 				if(DAC_Enabled)
 				{
-					drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5-/tools2.png");
-					drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5-/tools3_grey.png");
+					drawerImages[1] = DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5-/tools2.png");
+					drawerImages[2] = DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5-/tools3_grey.png");
 				}
 				else if(Col_Enabled)
 				{
 					if(Coloring.difficultyLevel != 1)
-						drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=2/ColoringDif2_2_grey.png");
+						drawerImages[1] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=2/ColoringDif2_2_grey.png");
 					else
 					{
 						// Only the third difficulty-1 tool is greyed; slots 0 and 1 load the same
 						// images as in the active state.
-						drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_1.png");
-						drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_2.png");
-						drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_3_grey.png");
+						drawerImages[0] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_1.png");
+						drawerImages[1] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_2.png");
+						drawerImages[2] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_3_grey.png");
 					}
 				}
 			}
 			else if(currentSubOption == 7)
 			{
-				drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker1_grey.png");
-				drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker2_grey.png");
-				drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker3_grey.png");
-				drawerImages[3] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker4_grey.png");
-				drawerImages[4] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker5_grey.png");
-				drawerImages[5] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker6_grey.png");
-				drawerImages[6] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker7_grey.png");
-				drawerImages[7] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker8_grey.png");
+				drawerImages[0] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker1_grey.png");
+				drawerImages[1] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker2_grey.png");
+				drawerImages[2] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker3_grey.png");
+				drawerImages[3] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker4_grey.png");
+				drawerImages[4] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker5_grey.png");
+				drawerImages[5] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker6_grey.png");
+				drawerImages[6] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker7_grey.png");
+				drawerImages[7] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker8_grey.png");
 			}
 		}
 		else
 		{
 			if(currentOption == 1)
 			{
-				drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring1_grey.png");
-				drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring2_grey.png");
-				drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring3_grey.png");
-				drawerImages[3] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring4_grey.png");
-				drawerImages[4] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring5_grey.png");
-				drawerImages[5] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring6_grey.png");
-				drawerImages[6] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring7_grey.png");
-				drawerImages[7] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring8_grey.png");
-				drawerImages[8] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring9_grey.png");
-				drawerImages[9] = (Texture)DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring10_grey.png");
+				drawerImages[0] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring1_grey.png");
+				drawerImages[1] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring2_grey.png");
+				drawerImages[2] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring3_grey.png");
+				drawerImages[3] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring4_grey.png");
+				drawerImages[4] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring5_grey.png");
+				drawerImages[5] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring6_grey.png");
+				drawerImages[6] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring7_grey.png");
+				drawerImages[7] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring8_grey.png");
+				drawerImages[8] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring9_grey.png");
+				drawerImages[9] = DeviceResources.Load ("Resources/Activities/Coloring/Drawer/5+/Coloring10_grey.png");
 			}
 			else if(currentOption == 2)
-				drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Activities/Learning/Drawer/5+/LearningDisabled.png");
+				drawerImages[0] = DeviceResources.Load ("Resources/Activities/Learning/Drawer/5+/LearningDisabled.png");
 			else if(currentSubOption == -1)
 			{
 				if(DAC_Enabled)
 				{
-					drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5+/tools2.png");
-					drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5+/tools3_grey.png");
+					drawerImages[1] = DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5+/tools2.png");
+					drawerImages[2] = DeviceResources.Load ("Resources/Activities/DrawAndColor/Android/5+/tools3_grey.png");
 				}
 				else if(Col_Enabled)
 				{
 					if(Coloring.difficultyLevel != 1)
-						drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=2/ColoringDif2_2_grey.png");
+						drawerImages[1] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=2/ColoringDif2_2_grey.png");
 					else
 					{
-						drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_1.png");
-						drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_2.png");
-						drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_3_grey.png");
+						drawerImages[0] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_1.png");
+						drawerImages[1] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_2.png");
+						drawerImages[2] = DeviceResources.Load ("Resources/Tools/Coloring/Dif=1/ColoringDif1_3_grey.png");
 					}
 				}
 			}
@@ -316,32 +316,32 @@ public partial class DrawAndColorMenu : MonoBehaviour {
 			{
 				if(stickerMenuOption == 5)
 				{
-					drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker1_grey.png");
-					drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker2_grey.png");
-					drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker3_grey.png");
-					drawerImages[3] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker4_grey.png");
-					drawerImages[4] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker5_grey.png");
-					drawerImages[5] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker6_grey.png");
-					drawerImages[6] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker7_grey.png");
-					drawerImages[7] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker8_grey.png");
+					drawerImages[0] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker1_grey.png");
+					drawerImages[1] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker2_grey.png");
+					drawerImages[2] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker3_grey.png");
+					drawerImages[3] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker4_grey.png");
+					drawerImages[4] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker5_grey.png");
+					drawerImages[5] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker6_grey.png");
+					drawerImages[6] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker7_grey.png");
+					drawerImages[7] = DeviceResources.Load ("Resources/Tools/Sticker/5-/Sticker8_grey.png");
 				}
 				else
 				{
-					drawerImages[0] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Menu/StickersMenu1_grey.png");
-					drawerImages[1] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Menu/StickersMenu2_grey.png");
-					drawerImages[2] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Animals/sticker1_grey.png");
-					drawerImages[3] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Animals/sticker2_grey.png");
-					drawerImages[4] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Cars/sticker1_grey.png");
-					drawerImages[5] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Cars/sticker2_grey.png");
+					drawerImages[0] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Menu/StickersMenu1_grey.png");
+					drawerImages[1] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Menu/StickersMenu2_grey.png");
+					drawerImages[2] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Animals/sticker1_grey.png");
+					drawerImages[3] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Animals/sticker2_grey.png");
+					drawerImages[4] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Cars/sticker1_grey.png");
+					drawerImages[5] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Cars/sticker2_grey.png");
 					// The three Farm stickers load without the _grey suffix, unlike every other
 					// slot in this list.
-					drawerImages[6] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker1.png");
-					drawerImages[7] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker2.png");
-					drawerImages[8] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker3.png");
-					drawerImages[9] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker1_grey.png");
-					drawerImages[10] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker2_grey.png");
-					drawerImages[11] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker3_grey.png");
-					drawerImages[12] = (Texture)DeviceResources.Load ("Resources/Tools/Sticker/5+/Truck/sticker1_grey.png");
+					drawerImages[6] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker1.png");
+					drawerImages[7] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker2.png");
+					drawerImages[8] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Farm/sticker3.png");
+					drawerImages[9] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker1_grey.png");
+					drawerImages[10] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker2_grey.png");
+					drawerImages[11] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Sea/sticker3_grey.png");
+					drawerImages[12] = DeviceResources.Load ("Resources/Tools/Sticker/5+/Truck/sticker1_grey.png");
 				}
 			}
 		}

@@ -61,25 +61,25 @@ using UnityEngine;
 				// Unused assets are freed before each background load so the previous background
 				// or animation frames do not stay in memory.
 				Resources.UnloadUnusedAssets();
-				backgroundGUITexture.texture = (Texture) DeviceResources.Load("Resources/Activities/Learning/geometry/backgrounds.png");
+				backgroundGUITexture.texture = DeviceResources.Load("Resources/Activities/Learning/geometry/backgrounds.png");
 			} else if (game == 1 || game == 2) {
 				Resources.UnloadUnusedAssets();
-				backgroundGUITexture.texture = (Texture) DeviceResources.Load("Resources/Letters/back.png");
+				backgroundGUITexture.texture = DeviceResources.Load("Resources/Letters/back.png");
 			} else if (game == 3 && age >= 5) {
 				Resources.UnloadUnusedAssets();
-				backgroundGUITexture.texture = (Texture) DeviceResources.Load("Resources/Activities/Learning/numbers1/background.png");
+				backgroundGUITexture.texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/background.png");
 			} else if (game == 4) {
 				Resources.UnloadUnusedAssets();
-				backgroundGUITexture.texture = (Texture) DeviceResources.Load("Resources/Activities/Learning/numbers2/background.png");
+				backgroundGUITexture.texture = DeviceResources.Load("Resources/Activities/Learning/numbers2/background.png");
 			} 
 			
             // This is set to 5 only as the loop bound for the five result slots. It is cleared to
             // 0 further down.
             currentQuestion = 5;
 			for (int i = 0; i < currentQuestion; i++) {
-				if( age < 5 && game == 3) GUIslots[i].texture = (Texture) DeviceResources.Load("Resources/Activities/Learning/geometry/medal_off.png"); 
-				if (game == 3 && age >= 5) GUIslots[i].texture = (Texture) DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_off.png");
-				if (game == 4)  GUIslots[i].texture = (Texture) DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_off.png");
+				if( age < 5 && game == 3) GUIslots[i].texture = DeviceResources.Load("Resources/Activities/Learning/geometry/medal_off.png"); 
+				if (game == 3 && age >= 5) GUIslots[i].texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_off.png");
+				if (game == 4)  GUIslots[i].texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_off.png");
 			}
 			questionGUITexture.active = true;
 			questionGUITexture2.active = true;
@@ -390,7 +390,7 @@ using UnityEngine;
 						if (age < 5) {
 							geometryQuestions = (GeometryAnswer[]) RandomizeArray(geometryQuestions);
 							Resources.UnloadAsset(questionGUITexture.texture);
-							questionGUITexture.texture = (Texture) DeviceResources.Load("Resources/Activities/Learning/geometry/images/" + geometryQuestions[0].question + ".png");
+							questionGUITexture.texture = DeviceResources.Load("Resources/Activities/Learning/geometry/images/" + geometryQuestions[0].question + ".png");
 						}
 					
 						if (age >= 5 && guiInstances != null){

@@ -26,7 +26,7 @@ public partial class Learning : MonoBehaviour
                     if(currentQuestion <= 4) {
                         gameScore++;
                         Debug.Log("Geometry Correct answer " + gameScore);
-                        GUIslots[currentQuestion].texture = (Texture)DeviceResources.Load("Resources/Activities/Learning/geometry/medal_win.png");
+                        GUIslots[currentQuestion].texture = DeviceResources.Load("Resources/Activities/Learning/geometry/medal_win.png");
                         if(PlayerPrefs.GetInt("Audio") == 1)
                             audioSource.PlayOneShot(correctAC);
                     }
@@ -36,7 +36,7 @@ public partial class Learning : MonoBehaviour
                             Debug.Log("Wrong answer ");
                             if(PlayerPrefs.GetInt("Audio") == 1)
                                 audioSource.PlayOneShot(wrongAC);
-                            GUIslots[currentQuestion].texture = (Texture)DeviceResources.Load("Resources/Activities/Learning/geometry/medal_lose.png");
+                            GUIslots[currentQuestion].texture = DeviceResources.Load("Resources/Activities/Learning/geometry/medal_lose.png");
                         }
                     }
                 }
@@ -54,7 +54,7 @@ public partial class Learning : MonoBehaviour
                     // The previous question image is unloaded before the next one is loaded, so
                     // only one stays in memory.
                     Resources.UnloadAsset(questionGUITexture.texture);
-                    questionGUITexture.texture = (Texture)DeviceResources.Load("Resources/Activities/Learning/geometry/images/" + geometryQuestions[currentQuestion].question + ".png");
+                    questionGUITexture.texture = DeviceResources.Load("Resources/Activities/Learning/geometry/images/" + geometryQuestions[currentQuestion].question + ".png");
                 }
             }
             else if(game == 3 ){
@@ -72,8 +72,8 @@ public partial class Learning : MonoBehaviour
                                 // The float overload of Random.Range includes both ends, so
                                 // rounding gives 0 to 26. stickerNames needs 27 entries, and 0 and
                                 // 26 come up half as often as the other values.
-                                questionGUITexture.texture = (Texture)DeviceResources.Load("Resources/Stickers/" + stickerNames[Mathf.RoundToInt(UnityEngine.Random.Range(0f , 26f))] + ".png");
-                                GUIslots[currentQuestion].texture = (Texture)DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_win.png");
+                                questionGUITexture.texture = DeviceResources.Load("Resources/Stickers/" + stickerNames[Mathf.RoundToInt(UnityEngine.Random.Range(0f , 26f))] + ".png");
+                                GUIslots[currentQuestion].texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_win.png");
                                 gameScore++;
                                 Debug.Log("Learning numbers 1 - Correct answer " + gameScore);
                                 if(PlayerPrefs.GetInt("Audio") == 1)
@@ -146,8 +146,8 @@ public partial class Learning : MonoBehaviour
                                 currentQuestion = 0;
                                 gameScore = 0;
                             } else {
-                                questionGUITexture.texture = (Texture)DeviceResources.Load("Resources/Stickers/" + stickerNames[Mathf.RoundToInt(UnityEngine.Random.Range(0f , 26f))] + ".png");
-                                GUIslots[currentQuestion].texture = (Texture)DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_lose.png");
+                                questionGUITexture.texture = DeviceResources.Load("Resources/Stickers/" + stickerNames[Mathf.RoundToInt(UnityEngine.Random.Range(0f , 26f))] + ".png");
+                                GUIslots[currentQuestion].texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_lose.png");
 
                                 Debug.Log("Wrong answer ");
                                 if(PlayerPrefs.GetInt("Audio") == 1)
@@ -218,7 +218,7 @@ public partial class Learning : MonoBehaviour
                         if(currentQuestion <= 4) {
                             gameScore++;
                             Debug.Log("Learning numbers 2 - Correct answer " + gameScore);
-                            GUIslots[currentQuestion].texture = (Texture)DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_win.png");
+                            GUIslots[currentQuestion].texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_win.png");
                             if(PlayerPrefs.GetInt("Audio") == 1)
                                 audioSource.PlayOneShot(correctAC);
                         }
@@ -226,7 +226,7 @@ public partial class Learning : MonoBehaviour
                         if(correct2 != 0){
                             if(currentQuestion <= 4) {
                                 Debug.Log("Wrong answer");
-                                GUIslots[currentQuestion].texture = (Texture)DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_lose.png");
+                                GUIslots[currentQuestion].texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_lose.png");
                                 if(PlayerPrefs.GetInt("Audio") == 1)
                                     audioSource.PlayOneShot(wrongAC);
                             }
@@ -240,7 +240,7 @@ public partial class Learning : MonoBehaviour
                         if(currentQuestion <= 4) {
                             gameScore++;
                             Debug.Log("Learning numbers 2 - Correct answer " + gameScore);
-                            GUIslots[currentQuestion].texture = (Texture)DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_win.png");
+                            GUIslots[currentQuestion].texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_win.png");
                             if(PlayerPrefs.GetInt("Audio") == 1)
                                 audioSource.PlayOneShot(correctAC);
                         }
@@ -248,7 +248,7 @@ public partial class Learning : MonoBehaviour
                         if(correct2 != 0){
                             if(currentQuestion <= 4) {
                                 Debug.Log("Wrong answer");
-                                GUIslots[currentQuestion].texture = (Texture)DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_lose.png");
+                                GUIslots[currentQuestion].texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_lose.png");
                                 if(PlayerPrefs.GetInt("Audio") == 1)
                                     audioSource.PlayOneShot(wrongAC);
                             }
@@ -271,8 +271,8 @@ public partial class Learning : MonoBehaviour
                         }
                         // The two groups draw their sticker images separately, so they may show
                         // the same picture.
-                        questionGUITexture.texture = (Texture) DeviceResources.Load("Resources/Stickers/" + stickerNames[Mathf.RoundToInt(UnityEngine.Random.Range(0f , 26f))] + ".png");
-                        questionGUITexture2.texture = (Texture) DeviceResources.Load("Resources/Stickers/" + stickerNames[Mathf.RoundToInt(UnityEngine.Random.Range(0f , 26f))] + ".png");
+                        questionGUITexture.texture = DeviceResources.Load("Resources/Stickers/" + stickerNames[Mathf.RoundToInt(UnityEngine.Random.Range(0f , 26f))] + ".png");
+                        questionGUITexture2.texture = DeviceResources.Load("Resources/Stickers/" + stickerNames[Mathf.RoundToInt(UnityEngine.Random.Range(0f , 26f))] + ".png");
 
                         if(guiInstances != null) {
                             for(int j = 0 ; j <guiInstances.Length;j++) {
@@ -360,11 +360,11 @@ public partial class Learning : MonoBehaviour
         // candy image for the number games.
         for(j = 0 ; j <GUIslots.Length;j++) {
             if(age < 5 && game == 3 )
-                GUIslots[j].texture = (Texture) DeviceResources.Load("Resources/Activities/Learning/geometry/medal_off.png");
+                GUIslots[j].texture = DeviceResources.Load("Resources/Activities/Learning/geometry/medal_off.png");
             else if(game == 3 && age >= 5)
-                GUIslots[j].texture = (Texture) DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_off.png");
+                GUIslots[j].texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_off.png");
             else if(game == 4 )
-                GUIslots[j].texture = (Texture) DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_off.png");
+                GUIslots[j].texture = DeviceResources.Load("Resources/Activities/Learning/numbers1/candy_off.png");
         }
         currentQuestion = 0;
         gameScore = 0;
