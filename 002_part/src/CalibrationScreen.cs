@@ -86,11 +86,11 @@ public class CalibrationScreen : UnityEngine.MonoBehaviour
 
   public virtual void Start()
   {
-    resolution = new UnityEngine.Vector2(((float)(UnityEngine.Screen.width)), ((float)(UnityEngine.Screen.height)));
+    resolution = new UnityEngine.Vector2(UnityEngine.Screen.width, UnityEngine.Screen.height);
     // Layout is authored for 1280x800. x and y scale every rect; for example, on 1920x1200 both
     // are 1.5.
-    x = (((float)(UnityEngine.Screen.width)) / 1280f);
-    y = (((float)(UnityEngine.Screen.height)) / 800f);
+    x = (UnityEngine.Screen.width / 1280f);
+    y = (UnityEngine.Screen.height / 800f);
     // Non-Latin scripts get a larger Ratio and, below, a smaller font. The divisor goes from 18 to
     // 28, so on an 800-pixel short side the size drops from 44 to 28.
     if (!(Localization.islatin))
@@ -100,7 +100,7 @@ public class CalibrationScreen : UnityEngine.MonoBehaviour
     // Eleven entries are allocated, but only indices 0..8 are read or written below.
     completedCalibration = new bool[11];
     int i;
-    for (i = 0; (i < ((System.Array)(completedCalibration)).Length); i++)
+    for (i = 0; (i < completedCalibration.Length); i++)
     {
       completedCalibration[i] = false;
     }
@@ -321,7 +321,7 @@ public class CalibrationScreen : UnityEngine.MonoBehaviour
           globalconf.hasBeenCalibrated = false;
         }
         int i;
-        for (i = 0; (i < ((System.Array)(completedCalibration)).Length); i++)
+        for (i = 0; (i < completedCalibration.Length); i++)
         {
           completedCalibration[i] = false;
         }
@@ -360,7 +360,7 @@ public class CalibrationScreen : UnityEngine.MonoBehaviour
         completedCalibration[5] = true;
         completedCalibration[6] = true;
       }
-      UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(((float)(0)), ((float)(0)), ((float)(UnityEngine.Screen.width)), ((float)(UnityEngine.Screen.height))), calbackgroundImg);
+      UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0, 0, UnityEngine.Screen.width, UnityEngine.Screen.height), calbackgroundImg);
       // The page shown is chosen by the first false entry. This cascade must mirror the ones in
       // Update and FingerGestures_OnFingerTap.
       if (!(completedCalibration[0]))

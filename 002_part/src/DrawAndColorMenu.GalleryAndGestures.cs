@@ -117,7 +117,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 				// Touch positions are measured from the bottom of the screen, but Rect areas are
 				// measured from the top. The y value is flipped here: on an 800-high screen, y=100
 				// becomes 700.
-				startPos.y = (float)resolution.y - startPos.y;
+				startPos.y = resolution.y - startPos.y;
 				if (sliderRect[0].Contains(startPos) == flag)
 				{
 					if (direction == FingerGestures.SwipeDirection.Right)
@@ -136,7 +136,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 
 	public virtual void FingerGestures_OnFingerLongPress(int fingerIndex, Vector2 fingerPos)
 	{
-		fingerPos.y = (float)resolution.y - fingerPos.y;
+		fingerPos.y = resolution.y - fingerPos.y;
 		if (open)
 		{
 			if (transitionComplete)
@@ -148,7 +148,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 					// length and null checks guard against rows that have no saved picture.
 					for (num = 1; num < (DAC_UserBackgroundsY).Length - 1; num++)
 					{
-						if (new Rect(((float)(drawerX + (89f * scaleX))), DAC_UserBackgroundsY[num], ((float)(200f * scaleX)), ((float)(120f * scaleY))).Contains(fingerPos) && !RuntimeServices.EqualityOperator(files, null) && (files).Length > num - 1 && (files[num - 1]) != null)
+						if (new Rect(drawerX + (89f * scaleX), DAC_UserBackgroundsY[num], 200f * scaleX, 120f * scaleY).Contains(fingerPos) && !RuntimeServices.EqualityOperator(files, null) && (files).Length > num - 1 && (files[num - 1]) != null)
 						{
 							if (PlayerPrefs.GetInt("Audio") == 1)
 							{
@@ -186,7 +186,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 
 	public virtual void FingerGestures_OnFingerStationary(int fingerIndex, Vector2 fingerPos, float elapsedTime)
 	{
-		fingerPos.y = (float)resolution.y - fingerPos.y;
+		fingerPos.y = resolution.y - fingerPos.y;
 		if (open)
 		{
 			if (transitionComplete)
@@ -194,9 +194,9 @@ public partial class DrawAndColorMenu : MonoBehaviour
 				// Presses inside the main list area are ignored. Holding the top strip scrolls at
 				// +600 and holding the bottom strip at -600, using the same option filters as
 				// swipes.
-				if (!new Rect(((float)(drawerX + (50f * scaleX))), ((float)(110f * scaleY)), ((float)(285f * scaleX)), ((float)(600f * scaleY))).Contains(fingerPos))
+				if (!new Rect(drawerX + (50f * scaleX), 110f * scaleY, 285f * scaleX, 600f * scaleY).Contains(fingerPos))
 				{
-					if (new Rect(((float)(drawerX + (155f * scaleX))), ((float)(60f * scaleY)), ((float)(120f * scaleX)), ((float)(23f * scaleY))).Contains(fingerPos))
+					if (new Rect(drawerX + (155f * scaleX), 60f * scaleY, 120f * scaleX, 23f * scaleY).Contains(fingerPos))
 					{
 						if (age < 5)
 						{
@@ -210,7 +210,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 							swipeVelocity = 600f;
 						}
 					}
-					if (new Rect(((float)(drawerX + (125f * scaleX))), ((float)(725f * scaleY)), ((float)(170f * scaleX)), ((float)(60f * scaleY))).Contains(fingerPos))
+					if (new Rect(drawerX + (125f * scaleX), 725f * scaleY, 170f * scaleX, 60f * scaleY).Contains(fingerPos))
 					{
 						if (age < 5)
 						{

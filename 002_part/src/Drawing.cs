@@ -32,7 +32,7 @@ public class Drawing : MonoBehaviour
     public static Texture2D DrawLine(Vector2 from, Vector2 to, float w, Color col, Texture2D tex)
     {
         // Outline off, so strokeCol and strokeWidth play no part.
-        return DrawLine(from, to, w, col, tex, false, (Color) Color.black, (float) 0f);
+        return DrawLine(from, to, w, col, tex, false, Color.black, 0f);
     }
 
     public static Texture2D DrawLine(Vector2 from, Vector2 to, float w, Color col, Texture2D tex, bool stroke, Color strokeCol, float strokeWidth)
@@ -41,11 +41,11 @@ public class Drawing : MonoBehaviour
         strokeWidth = Mathf.Round(strokeWidth);
         float extent = w + strokeWidth;
         // Bounds are clamped to the texture, so a line near an edge is cut off there.
-        float minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - extent, 0f, (float) tex.height);
-        float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - extent, 0f, (float) tex.width);
-        float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + extent, 0f, (float) tex.height);
-        float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + extent, 0f, (float) tex.width);
-        strokeWidth = (float) (strokeWidth / 2);
+        float minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - extent, 0f, tex.height);
+        float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - extent, 0f, tex.width);
+        float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + extent, 0f, tex.height);
+        float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + extent, 0f, tex.width);
+        strokeWidth = strokeWidth / 2;
         float strokeInnerSqr = (w - strokeWidth) * (w - strokeWidth);
         float strokeOuterSqr = (w + strokeWidth) * (w + strokeWidth);
         // One pixel beyond the outer edge, so partly covered pixels still get supersampled. Pixels
@@ -66,27 +66,27 @@ public class Drawing : MonoBehaviour
         // is texture pixel (minX + x, minY + y). The casts truncate the float bounds.
         pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
         y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             int x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
                 Vector2 pixel;
                 Vector2 center;
                 float distSqr;
                 // offset maps block indices back to texture coordinates. Distance runs from the
                 // pixel centre to the nearest point on the segment.
-                pixel = new Vector2((float) x, (float) y) + offset;
+                pixel = new Vector2(x, y) + offset;
                 center = pixel + new Vector2(0.5f, 0.5f);
                 distSqr = (center - Mathfx.NearestPointStrict(from, to, center)).sqrMagnitude;
                 if (distSqr <= boundsSqr)
                 {
                     samples = Sample(pixel);
-                    sum = (Color) Color.clear;
+                    sum = Color.clear;
                     // original is read before this pixel is written, and each pixel is written
                     // once, so every sample blends with the unpainted colour.
                     original = pixels[(int) ((y * width) + x)];
-                    for (s = 0; s < Extensions.get_length(samples); s++)
+                    for (s = 0; s < samples.Length; s++)
                     {
                         distSqr = (samples[s] - Mathfx.NearestPointStrict(from, to, samples[s])).sqrMagnitude;
                         // The outline test runs first, so where the ring overlaps the fill
@@ -118,7 +118,7 @@ public class Drawing : MonoBehaviour
                     }
                     // Averaging per-sample colours gives the anti-aliased edge. With 4 samples and
                     // 3 inside, the pixel becomes 75% col and 25% original.
-                    sum /= (float) Extensions.get_length(samples);
+                    sum /= samples.Length;
                     pixels[(int) ((y * width) + x)] = sum;
                 }
                 x++;
@@ -138,19 +138,19 @@ public class Drawing : MonoBehaviour
     /// </summary>
     public static Texture2D PaintPencil(Vector2 pos, float rad, Color col, Texture2D tex)
     {
-        Vector2 min = new Vector2(Mathf.Clamp(pos.x - rad, 0f, (float) tex.width), Mathf.Clamp(pos.y - rad, 0f, (float) tex.height));
-        Vector2 max = new Vector2(Mathf.Clamp(pos.x + rad, 0f, (float) tex.width), Mathf.Clamp(pos.y + rad, 0f, (float) tex.height));
+        Vector2 min = new Vector2(Mathf.Clamp(pos.x - rad, 0f, tex.width), Mathf.Clamp(pos.y - rad, 0f, tex.height));
+        Vector2 max = new Vector2(Mathf.Clamp(pos.x + rad, 0f, tex.width), Mathf.Clamp(pos.y + rad, 0f, tex.height));
         float width = Mathf.Round(max.x - min.x);
         float height = Mathf.Round(max.y - min.y);
         float boundsSqr = (rad + 1f) * (rad + 1f);
         Color[] pixels = tex.GetPixels((int) min.x, (int) min.y, (int) width, (int) height, 0);
         int y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             int x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
-                Vector2 pixel = new Vector2((float) x, (float) y) + min;
+                Vector2 pixel = new Vector2(x, y) + min;
                 Vector2 center = pixel + new Vector2(0.5f, 0.5f);
                 float distSqr = (center - pos).sqrMagnitude;
                 if (distSqr <= boundsSqr)
@@ -167,8 +167,8 @@ public class Drawing : MonoBehaviour
 
     public static Texture2D PaintPen(Vector2 pos, float rad, Color col, float hardness, Texture2D tex)
     {
-        Vector2 min = new Vector2(Mathf.Clamp(pos.x - rad, 0f, (float) tex.width), Mathf.Clamp(pos.y - rad, 0f, (float) tex.height));
-        Vector2 max = new Vector2(Mathf.Clamp(pos.x + rad, 0f, (float) tex.width), Mathf.Clamp(pos.y + rad, 0f, (float) tex.height));
+        Vector2 min = new Vector2(Mathf.Clamp(pos.x - rad, 0f, tex.width), Mathf.Clamp(pos.y - rad, 0f, tex.height));
+        Vector2 max = new Vector2(Mathf.Clamp(pos.x + rad, 0f, tex.width), Mathf.Clamp(pos.y + rad, 0f, tex.height));
         float width = Mathf.Round(max.x - min.x);
         float height = Mathf.Round(max.y - min.y);
         float boundsSqr = (rad + 1f) * (rad + 1f);
@@ -176,22 +176,22 @@ public class Drawing : MonoBehaviour
         int y;
         pixels = tex.GetPixels((int) min.x, (int) min.y, (int) width, (int) height, 0);
         y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             int x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
                 Vector2 pixel;
                 Vector2 center;
                 float amount;
-                pixel = new Vector2((float) x, (float) y) + min;
+                pixel = new Vector2(x, y) + min;
                 center = pixel + new Vector2(0.5f, 0.5f);
                 amount = (center - pos).sqrMagnitude;
                 if (amount <= boundsSqr)
                 {
                     Vector2[] samples = Sample(pixel);
                     Color sum = Color.clear;
-                    for (int s = 0; s < Extensions.get_length(samples); s++)
+                    for (int s = 0; s < samples.Length; s++)
                     {
                         // Pens with rad 4 or less use a fixed strength of 1.4 instead of hardness.
                         // Since Color.Lerp clamps t to 1, any falloff above about 0.71 paints pure
@@ -216,7 +216,7 @@ public class Drawing : MonoBehaviour
                             sum += pixels[(int) ((y * width) + x)];
                         }
                     }
-                    sum /= (float) Extensions.get_length(samples);
+                    sum /= samples.Length;
                     pixels[(int) ((y * width) + x)] = sum;
                 }
                 x++;
@@ -236,8 +236,8 @@ public class Drawing : MonoBehaviour
         float boundsSqr;
         Color[] pixels;
         int y;
-        min = new Vector2(Mathf.Clamp(pos.x - rad, 0f, (float) tex.width), Mathf.Clamp(pos.y - rad, 0f, (float) tex.height));
-        max = new Vector2(Mathf.Clamp(pos.x + rad, 0f, (float) tex.width), Mathf.Clamp(pos.y + rad, 0f, (float) tex.height));
+        min = new Vector2(Mathf.Clamp(pos.x - rad, 0f, tex.width), Mathf.Clamp(pos.y - rad, 0f, tex.height));
+        max = new Vector2(Mathf.Clamp(pos.x + rad, 0f, tex.width), Mathf.Clamp(pos.y + rad, 0f, tex.height));
         width = Mathf.Round(max.x - min.x);
         height = Mathf.Round(max.y - min.y);
         boundsSqr = (rad + 1f) * (rad + 1f);
@@ -247,15 +247,15 @@ public class Drawing : MonoBehaviour
         // lives in a static field and is replaced on every call.
         brushMask = DownSampleTexture(brushPixels, originalWidth, originalHeight, (int) width, (int) height);
         y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             int x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
                 Vector2 pixel;
                 Vector2 center;
                 float amount;
-                pixel = new Vector2((float) x, (float) y) + min;
+                pixel = new Vector2(x, y) + min;
                 center = pixel + new Vector2(0.5f, 0.5f);
                 amount = (center - pos).sqrMagnitude;
                 if (amount <= boundsSqr)
@@ -265,7 +265,7 @@ public class Drawing : MonoBehaviour
                     {
                         // The mask is multiplied by col, tinting the brush image. Mask and canvas
                         // share an index because both cover the same region at the same size.
-                        pixels[(int) ((y * width) + x)] = Color.Lerp(pixels[(int) ((y * width) + x)], brushMask[(int) ((y * width) + x)] * col, (float) amount);
+                        pixels[(int) ((y * width) + x)] = Color.Lerp(pixels[(int) ((y * width) + x)], brushMask[(int) ((y * width) + x)] * col, amount);
                     }
                 }
                 x++;
@@ -278,8 +278,8 @@ public class Drawing : MonoBehaviour
 
     public static Texture2D PaintFelt(Vector2 pos, float rad, Color col, float hardness, Texture2D tex)
     {
-        Vector2 min = new Vector2(Mathf.Clamp(pos.x - rad, 0f, (float) tex.width), Mathf.Clamp(pos.y - rad, 0f, (float) tex.height));
-        Vector2 max = new Vector2(Mathf.Clamp(pos.x + rad, 0f, (float) tex.width), Mathf.Clamp(pos.y + rad, 0f, (float) tex.height));
+        Vector2 min = new Vector2(Mathf.Clamp(pos.x - rad, 0f, tex.width), Mathf.Clamp(pos.y - rad, 0f, tex.height));
+        Vector2 max = new Vector2(Mathf.Clamp(pos.x + rad, 0f, tex.width), Mathf.Clamp(pos.y + rad, 0f, tex.height));
         float width = Mathf.Round(max.x - min.x);
         float height = Mathf.Round(max.y - min.y);
         float boundsSqr = (rad + 1f) * (rad + 1f);
@@ -290,15 +290,15 @@ public class Drawing : MonoBehaviour
         offset = min;
         pixels = tex.GetPixels((int) min.x, (int) min.y, (int) width, (int) height, 0);
         y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             int x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
                 Vector2 pixel;
                 Vector2 center;
                 float amount;
-                pixel = new Vector2((float) x, (float) y) + offset;
+                pixel = new Vector2(x, y) + offset;
                 center = pixel + new Vector2(0.5f, 0.5f);
                 amount = (center - pos).sqrMagnitude;
                 if (amount <= boundsSqr)
@@ -318,7 +318,7 @@ public class Drawing : MonoBehaviour
                         // becomes 0.525, and old alpha 0.1 becomes 0.3.
                         if (pixels[(int) ((y * width) + x)].a != 0)
                         {
-                            color = Color.Lerp(pixels[(int) ((y * width) + x)], col, (float) amount);
+                            color = Color.Lerp(pixels[(int) ((y * width) + x)], col, amount);
                             // col is a struct copy, so changing its alpha does not reach the
                             // caller. It does carry over to later pixels' Lerp in this call, but
                             // only the rgb of that Lerp is kept, since alpha is overwritten below.
@@ -330,7 +330,7 @@ public class Drawing : MonoBehaviour
                         }
                         else
                         {
-                            color = Color.Lerp(pixels[(int) ((y * width) + x)], col, (float) amount);
+                            color = Color.Lerp(pixels[(int) ((y * width) + x)], col, amount);
                             col.a = 0.3f;
                         }
                         color.a = col.a;
@@ -353,23 +353,23 @@ public class Drawing : MonoBehaviour
         float height;
         Color[] pixels;
         int y;
-        min = new Vector2(Mathf.Clamp(pos.x - rad, 0f, (float) tex.width), Mathf.Clamp(pos.y - rad, 0f, (float) tex.height));
-        max = new Vector2(Mathf.Clamp(pos.x + rad, 0f, (float) tex.width), Mathf.Clamp(pos.y + rad, 0f, (float) tex.height));
+        min = new Vector2(Mathf.Clamp(pos.x - rad, 0f, tex.width), Mathf.Clamp(pos.y - rad, 0f, tex.height));
+        max = new Vector2(Mathf.Clamp(pos.x + rad, 0f, tex.width), Mathf.Clamp(pos.y + rad, 0f, tex.height));
         width = Mathf.Round(max.x - min.x);
         height = Mathf.Round(max.y - min.y);
         pixels = tex.GetPixels((int) min.x, (int) min.y, (int) width, (int) height, 0);
         // The painted colours come from the resized mask itself rather than from a tint.
         magicPenMask = DownSampleTexture(brushPixels, originalWidth, originalHeight, (int) width, (int) height);
         y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             int x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
                 Vector2 pixel;
                 Vector2 center;
                 float amount;
-                pixel = new Vector2((float) x, (float) y) + min;
+                pixel = new Vector2(x, y) + min;
                 // Falloff is measured from the pixel's lower-left corner shifted 1.5 down, not
                 // from its centre, so the peak lands on the pixel 1.5 above pos in y. There is no
                 // rad + 1 test here, so every pixel in the region goes through the falloff.
@@ -382,7 +382,7 @@ public class Drawing : MonoBehaviour
                     // the image leave the canvas as it was.
                     if (magicPenMask[(int) ((y * width) + x)].a > 0.2f)
                     {
-                        pixels[(int) ((y * width) + x)] = Color.Lerp(pixels[(int) ((y * width) + x)], magicPenMask[(int) ((y * width) + x)], (float) amount);
+                        pixels[(int) ((y * width) + x)] = Color.Lerp(pixels[(int) ((y * width) + x)], magicPenMask[(int) ((y * width) + x)], amount);
                     }
                 }
                 x++;
@@ -464,7 +464,7 @@ public class Drawing : MonoBehaviour
         int straightIncrement = 2 * minor;
         int diagonalIncrement = 2 * (minor - major);
         error = 0.0;
-        invDenominator = 1f / (2f * Mathf.Sqrt((float) ((major * major) + (minor * minor))));
+        invDenominator = 1f / (2f * Mathf.Sqrt((major * major) + (minor * minor)));
         while (true)
         {
             if (index < totalSize)
@@ -538,22 +538,22 @@ public class Drawing : MonoBehaviour
     public static Texture2D PaintPencil(Vector2 from, Vector2 to, float rad, Color col, Texture2D tex)
     {
         float padding = rad;
-        float minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, (float) tex.height);
-        float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
-        float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
-        float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
+        float minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, tex.height);
+        float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, tex.width);
+        float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, tex.height);
+        float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, tex.width);
         float width = Mathf.Floor(maxX - minX);
         float height = Mathf.Floor(maxY - minY);
         float boundsSqr = (rad + 1f) * (rad + 1f);
         Color[] pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
         Vector2 offset = new Vector2(minX, minY);
         int y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             int x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
-                Vector2 pixel = new Vector2((float) x, (float) y) + offset;
+                Vector2 pixel = new Vector2(x, y) + offset;
                 Vector2 center = pixel + new Vector2(0.5f, 0.5f);
                 float amount = (center - Mathfx.NearestPointStrict(from, to, center)).sqrMagnitude;
                 if (amount <= boundsSqr)
@@ -583,22 +583,22 @@ public class Drawing : MonoBehaviour
     public static Texture2D PaintPen(Vector2 from, Vector2 to, float rad, Color col, float hardness, Texture2D tex)
     {
         float padding = rad;
-        float minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, (float) tex.height);
-        float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
-        float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
-        float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
+        float minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, tex.height);
+        float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, tex.width);
+        float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, tex.height);
+        float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, tex.width);
         float width = Mathf.Floor(maxX - minX);
         float height = Mathf.Floor(maxY - minY);
         float boundsSqr = (rad + 1f) * (rad + 1f);
         Color[] pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
         Vector2 offset = new Vector2(minX, minY);
         int y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             int x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
-                Vector2 pixel = new Vector2((float) x, (float) y) + offset;
+                Vector2 pixel = new Vector2(x, y) + offset;
                 Vector2 center = pixel + new Vector2(0.5f, 0.5f);
                 float amount = (center - Mathfx.NearestPointStrict(from, to, center)).sqrMagnitude;
                 if (amount <= boundsSqr)
@@ -646,10 +646,10 @@ public class Drawing : MonoBehaviour
         float amount;
         Vector2 point;
         padding = rad;
-        minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, (float) tex.height);
-        minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
-        maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
-        maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
+        minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, tex.height);
+        minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, tex.width);
+        maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, tex.height);
+        maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, tex.width);
         width = Mathf.Floor(maxX - minX);
         height = Mathf.Floor(maxY - minY);
         // Unlike pencil, pen and felt, brush and chalk cut off at rad itself, with no extra pixel.
@@ -657,13 +657,13 @@ public class Drawing : MonoBehaviour
         pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
         brushMask = DownSampleTexture(brushPixels, originalWidth, originalHeight, (int) width, (int) height);
         y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
                 amount = default(float);
-                point = new Vector2(((float) x) + 0.5f + minX, ((float) y) + 0.5f + minY);
+                point = new Vector2(x + 0.5f + minX, y + 0.5f + minY);
                 // A zero-length segment is measured as distance to the point, so a stroke without
                 // movement still paints a round dab.
                 if (from != to)
@@ -792,10 +792,10 @@ public class Drawing : MonoBehaviour
         float amount;
         Vector2 point;
         padding = rad;
-        minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, (float) tex.height);
-        minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
-        maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
-        maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
+        minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, tex.height);
+        minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, tex.width);
+        maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, tex.height);
+        maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, tex.width);
         width = Mathf.Floor(maxX - minX);
         height = Mathf.Floor(maxY - minY);
         radiusSqr = rad * rad;
@@ -805,13 +805,13 @@ public class Drawing : MonoBehaviour
         // the clamped region like the brush's.
         chalkMask = DownSampleTexture(brushPixels, originalWidth, originalHeight, (int) width, (int) height);
         y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
                 amount = default(float);
-                point = new Vector2(((float) x) + 0.5f + minX, ((float) y) + 0.5f + minY);
+                point = new Vector2(x + 0.5f + minX, y + 0.5f + minY);
                 if (from != to)
                 {
                     amount = (point - Mathfx.NearestPointStrict(from, to, point)).sqrMagnitude;
@@ -847,22 +847,22 @@ public class Drawing : MonoBehaviour
     public static Texture2D PaintFelt(Vector2 from, Vector2 to, float rad, Color col, float hardness, Texture2D tex)
     {
         float padding = rad;
-        float minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, (float) tex.height);
-        float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
-        float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
-        float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
+        float minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, tex.height);
+        float minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, tex.width);
+        float maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, tex.height);
+        float maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, tex.width);
         float width = Mathf.Floor(maxX - minX);
         float height = Mathf.Floor(maxY - minY);
         float boundsSqr = (rad + 1f) * (rad + 1f);
         Color[] pixels = tex.GetPixels((int) minX, (int) minY, (int) width, (int) height, 0);
         Vector2 offset = new Vector2(minX, minY);
         int y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             int x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
-                Vector2 pixel = new Vector2((float) x, (float) y) + offset;
+                Vector2 pixel = new Vector2(x, y) + offset;
                 Vector2 center = pixel + new Vector2(0.5f, 0.5f);
                 float amount = (center - Mathfx.NearestPointStrict(from, to, center)).sqrMagnitude;
                 if (amount <= boundsSqr)
@@ -920,10 +920,10 @@ public class Drawing : MonoBehaviour
         int x;
         Vector2 pixel;
         padding = rad;
-        minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, (float) tex.height);
-        minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, (float) tex.width);
-        maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, (float) tex.height);
-        maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, (float) tex.width);
+        minY = Mathf.Clamp(Mathf.Min(from.y, to.y) - padding, 0f, tex.height);
+        minX = Mathf.Clamp(Mathf.Min(from.x, to.x) - padding, 0f, tex.width);
+        maxY = Mathf.Clamp(Mathf.Max(from.y, to.y) + padding, 0f, tex.height);
+        maxX = Mathf.Clamp(Mathf.Max(from.x, to.x) + padding, 0f, tex.width);
         width = Mathf.Floor(maxX - minX);
         height = Mathf.Floor(maxY - minY);
         float boundsSqr = (rad + 1f) * (rad + 1f);
@@ -931,12 +931,12 @@ public class Drawing : MonoBehaviour
         Vector2 offset = new Vector2(minX, minY);
         magicPenMask = DownSampleTexture(brushPixels, originalWidth, originalHeight, (int) width, (int) height);
         y = 0;
-        while (((float) y) < height)
+        while (y < height)
         {
             x = 0;
-            while (((float) x) < width)
+            while (x < width)
             {
-                pixel = new Vector2((float) x, (float) y) + offset;
+                pixel = new Vector2(x, y) + offset;
                 Vector2 center = pixel + new Vector2(0.5f, 0.5f);
                 float amount = (center - Mathfx.NearestPointStrict(from, to, center)).sqrMagnitude;
                 if (amount <= boundsSqr)

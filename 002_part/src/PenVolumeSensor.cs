@@ -468,7 +468,7 @@ public class PenVolumeSensor : UnityEngine.MonoBehaviour
     var audioSamples = new float[256];
     float audioSum = 0;
     recordAudioSource.GetOutputData(audioSamples, 0);
-    numSamples = UnityScript.Lang.Extensions.get_length(((System.Array)(audioSamples)));
+    numSamples = audioSamples.Length;
     // Averages the absolute value of only the last 50 samples, or of all samples when there are
     // fewer.
     for (i = (((numSamples - 50) >= 0) ? (numSamples - 50) : 0); (i < numSamples); i++)
@@ -503,7 +503,7 @@ public class PenVolumeSensor : UnityEngine.MonoBehaviour
     var waveData = new float[diff];
     recordAudioSource.clip.GetData(waveData, readHead);
     readHead = ((readHead + diff) % recordAudioSource.clip.samples);
-    numSamples = UnityScript.Lang.Extensions.get_length(((System.Array)(waveData)));
+    numSamples = waveData.Length;
     object newValue = null;
     for (i = (((numSamples - 50) >= 0) ? (numSamples - 50) : 0); (i < numSamples); i++)
     {

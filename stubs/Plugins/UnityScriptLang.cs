@@ -1,14 +1,9 @@
-// Stand-in for UnityScript's runtime library (UnityScript.Lang.dll): Array, Extensions, UnityBuiltins.
+// Stand-in for UnityScript's runtime library (UnityScript.Lang.dll): Array, UnityBuiltins.
 using System.Globalization;
 
 namespace UnityScript.Lang
 {
     public class Array { }
-
-    public static class Extensions
-    {
-        public static int get_length(System.Array a) { return a.Length; }
-    }
 
     public static class UnityBuiltins
     {
