@@ -87,7 +87,6 @@ public partial class DrawAndColorMenu : MonoBehaviour
 
 	public virtual void FingerGestures_OnFingerSwipe(int fingerIndex, Vector2 startPos, FingerGestures.SwipeDirection direction, float velocity)
 	{
-		bool flag = true;
 		if (!CalibrationCheck.calib)
 		{
 			if (age < 5)
@@ -118,7 +117,7 @@ public partial class DrawAndColorMenu : MonoBehaviour
 				// measured from the top. The y value is flipped here: on an 800-high screen, y=100
 				// becomes 700.
 				startPos.y = resolution.y - startPos.y;
-				if (sliderRect[0].Contains(startPos) == flag)
+				if (sliderRect[0].Contains(startPos))
 				{
 					if (direction == FingerGestures.SwipeDirection.Right)
 					{

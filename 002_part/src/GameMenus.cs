@@ -1837,7 +1837,6 @@ public class GameMenus : MonoBehaviour
 	
 	public virtual void Save()
 	{
-		bool flag = true;
 		string text = string.Empty;
 		PlayerPrefs.SetInt("activeUser", userPos);
 		PlayerPrefs.SetInt("photoCode", photoCode);
@@ -1846,7 +1845,7 @@ public class GameMenus : MonoBehaviour
 		while (num < gm.users.Length)
 		{
 			PlayerPrefs.SetString(RuntimeServices.op_Addition("name", num), gm.users[num].username);
-			if (gm.users[num].age1 == flag)
+			if (gm.users[num].age1)
 			{
 				text = "age1";
 			}

@@ -55,11 +55,10 @@ public class sliders : MonoBehaviour {
 	}
 
 	public void FingerGestures_OnFingerSwipe(int fingerIndex, Vector2 startPos, FingerGestures.SwipeDirection direction, float velocity) {
-		bool flag = true;
 		// Screen positions count y from the bottom, and the rects count from the top, so y is
 		// flipped first.
 		startPos.y = resolution.y - startPos.y;
-		if (target[0].Contains(startPos) == flag) {
+		if (target[0].Contains(startPos)) {
 
 			if (direction == FingerGestures.SwipeDirection.Right) {
 				if (draw.GetComponent<DrawAndColor>().enabled)
@@ -73,16 +72,15 @@ public class sliders : MonoBehaviour {
 	}
 
 	public void FingerGestures_OnFingerTap (int fingerIndex, Vector2 fingerPos) {
-	    bool flag = true;
 		fingerPos.y = resolution.y - fingerPos.y;
 
 		
 		// The right button sends true and the left button sends false.
-		if(target[1].Contains(fingerPos) == flag) {
+		if(target[1].Contains(fingerPos)) {
 			if (draw.GetComponent<DrawAndColor>().enabled)
 				draw.SendMessage("SetSliderValue", true, SendMessageOptions.DontRequireReceiver);
 		}
-		if(target[2].Contains(fingerPos) == flag) {
+		if(target[2].Contains(fingerPos)) {
 			if (draw.GetComponent<DrawAndColor>().enabled)
 				draw.SendMessage("SetSliderValue", false, SendMessageOptions.DontRequireReceiver);
 		}

@@ -73,16 +73,15 @@ public class slidersColoring : MonoBehaviour {
 	}
 
 	public void FingerGestures_OnFingerTap (int fingerIndex, Vector2 fingerPos) {
-	    bool flag = true;
 		fingerPos.y = resolution.y - fingerPos.y;
 
 		
 		// A tap on target 1 sends true, and a tap on target 2 sends false.
-		if(target[1].Contains(fingerPos) == flag) {
+		if(target[1].Contains(fingerPos)) {
 			if (coloring.GetComponent<Coloring>().enabled)
 				coloring.SendMessage("SetSliderValue", true, SendMessageOptions.DontRequireReceiver);
 		}
-		if(target[2].Contains(fingerPos) == flag) {
+		if(target[2].Contains(fingerPos)) {
 			if (coloring.GetComponent<Coloring>().enabled)
 				coloring.SendMessage("SetSliderValue", false, SendMessageOptions.DontRequireReceiver);
 		}

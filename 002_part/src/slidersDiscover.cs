@@ -52,10 +52,9 @@ public class slidersDiscover : MonoBehaviour {
 	}
 
 	public void FingerGestures_OnFingerSwipe(int fingerIndex, Vector2 startPos, FingerGestures.SwipeDirection direction, float velocity) {
-		bool flag = true;
 		startPos.y = resolution.y - startPos.y;
 
-		if(target[0].Contains(startPos) == flag) {
+		if(target[0].Contains(startPos)) {
 			if (direction == FingerGestures.SwipeDirection.Right) {
 				if (discover.GetComponent<DrawAndColor>().enabled)
 					discover.SendMessage("SetSliderValue2", true, SendMessageOptions.DontRequireReceiver);
@@ -67,14 +66,13 @@ public class slidersDiscover : MonoBehaviour {
 	}
 
 	public void FingerGestures_OnFingerTap (int fingerIndex, Vector2 fingerPos) {
-		bool flag = true;
 	    // The y flip matches the top-down rect coordinates.
 	    fingerPos.y = resolution.y - fingerPos.y;
-		if(target[1].Contains(fingerPos) == flag) {
+		if(target[1].Contains(fingerPos)) {
 			if (discover.GetComponent<Discover>().enabled)
 				discover.SendMessage("SetSliderValue", true, SendMessageOptions.DontRequireReceiver);
 		}
-		if(target[2].Contains(fingerPos) == flag) {
+		if(target[2].Contains(fingerPos)) {
 			if (discover.GetComponent<Discover>().enabled)
 				discover.SendMessage("SetSliderValue", false, SendMessageOptions.DontRequireReceiver);
 		}
