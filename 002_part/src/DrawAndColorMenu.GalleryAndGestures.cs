@@ -12,12 +12,12 @@ public partial class DrawAndColorMenu : MonoBehaviour
 	/// </summary>
 	public virtual void OnGetSavedBackgrounds(bool showMessage)
 	{
-		string text = Application.persistentDataPath + "/" + _userId + "/";
-		int num = default(int);
-		if (Directory.Exists(text))
+		string folder = Application.persistentDataPath + "/" + _userId + "/";
+		int i = default(int);
+		if (Directory.Exists(folder))
 		{
-			files = Directory.GetFiles(text, "*_BIG.png");
-			fileThumbs = Directory.GetFiles(text, "*_THUMB.png");
+			files = Directory.GetFiles(folder, "*_BIG.png");
+			fileThumbs = Directory.GetFiles(folder, "*_THUMB.png");
 			Array.Sort(files);
 			Array.Sort(fileThumbs);
 			if (showMessage)
@@ -28,24 +28,24 @@ public partial class DrawAndColorMenu : MonoBehaviour
 			// loaded and any extra files are skipped by the bound check below.
 			if (savedImages != null)
 			{
-				for (num = 0; num < (savedImages).Length; num++)
+				for (i = 0; i < (savedImages).Length; i++)
 				{
-					if (savedImages[num] != null)
+					if (savedImages[i] != null)
 					{
-						Destroy(savedImages[num]);
+						Destroy(savedImages[i]);
 					}
 				}
 			}
 			savedImages = new Texture2D[10];
-			for (num = 0; num < (fileThumbs).Length; num++)
+			for (i = 0; i < (fileThumbs).Length; i++)
 			{
-				if (num < (savedImages).Length)
+				if (i < (savedImages).Length)
 				{
 					// Each slot is unloaded and cleared before the new texture goes in. Because
 					// the array was just recreated, the slot is still null at this point.
-					Resources.UnloadAsset(savedImages[num]);
-					savedImages[num] = null;
-					savedImages[num] = EtceteraAndroid.textureFromFileAtPath(fileThumbs[num]);
+					Resources.UnloadAsset(savedImages[i]);
+					savedImages[i] = null;
+					savedImages[i] = EtceteraAndroid.textureFromFileAtPath(fileThumbs[i]);
 				}
 			}
 			loadedSavedImages = true;
@@ -63,23 +63,23 @@ public partial class DrawAndColorMenu : MonoBehaviour
 	/// </summary>
 	public virtual string[] RemoveUnwantedItems(string[] inArray, string wantedTxt)
 	{
-		int num = default(int);
-		int num2 = 0;
-		for (num = 0; num < (inArray).Length; num++)
+		int i = default(int);
+		int count = 0;
+		for (i = 0; i < (inArray).Length; i++)
 		{
-			if (inArray[num].Contains(wantedTxt))
+			if (inArray[i].Contains(wantedTxt))
 			{
-				num2++;
+				count++;
 			}
 		}
-		string[] array = new string[num2];
-		int num3 = 0;
-		for (num = 0; num < (inArray).Length; num++)
+		string[] array = new string[count];
+		int next = 0;
+		for (i = 0; i < (inArray).Length; i++)
 		{
-			if (inArray[num].Contains(wantedTxt))
+			if (inArray[i].Contains(wantedTxt))
 			{
-				array[num3] = inArray[num];
-				num3++;
+				array[next] = inArray[i];
+				next++;
 			}
 		}
 		return array;
@@ -142,12 +142,12 @@ public partial class DrawAndColorMenu : MonoBehaviour
 			{
 				if (currentSubOption == 8 && loadedSavedImages)
 				{
-					int num = default(int);
-					// Row 0 and the last row are skipped. Row num maps to files[num - 1], so the
+					int row = default(int);
+					// Row 0 and the last row are skipped. Each row maps to files[row - 1], so the
 					// length and null checks guard against rows that have no saved picture.
-					for (num = 1; num < (DAC_UserBackgroundsY).Length - 1; num++)
+					for (row = 1; row < (DAC_UserBackgroundsY).Length - 1; row++)
 					{
-						if (new Rect(drawerX + (89f * scaleX), DAC_UserBackgroundsY[num], 200f * scaleX, 120f * scaleY).Contains(fingerPos) && !RuntimeServices.EqualityOperator(files, null) && (files).Length > num - 1 && (files[num - 1]) != null)
+						if (new Rect(drawerX + (89f * scaleX), DAC_UserBackgroundsY[row], 200f * scaleX, 120f * scaleY).Contains(fingerPos) && !RuntimeServices.EqualityOperator(files, null) && (files).Length > row - 1 && (files[row - 1]) != null)
 						{
 							if (PlayerPrefs.GetInt("Audio") == 1)
 							{

@@ -303,13 +303,13 @@ public class GameMenus : MonoBehaviour
 		else
 		{
 			UserInfo userInfo = null;
-			int num2 = default(int);
-			num2 = 0;
-			while (num2 < total)
+			int i = default(int);
+			i = 0;
+			while (i < total)
 			{
 				userInfo = new UserInfo();
-				gm.users[num2] = userInfo;
-				num2++;
+				gm.users[i] = userInfo;
+				i++;
 			}
 		}
 		Load();
@@ -338,18 +338,17 @@ public class GameMenus : MonoBehaviour
 			Debug.Log(www.error);
 		}
 		Texture2D texture2D = www.textureNonReadable;
-		int num = index;
-		if (num == 0)
+		if (index == 0)
 		{
 			Resources.UnloadAsset(backgroundTexture);
 			backgroundTexture = texture2D;
 		}
-		else if (num == 1)
+		else if (index == 1)
 		{
 			Resources.UnloadAsset(menuTexture);
 			menuTexture = texture2D;
 		}
-		else if (num == 2)
+		else if (index == 2)
 		{
 			Resources.UnloadAsset(trackImage);
 			trackImage = texture2D;
@@ -1414,22 +1413,22 @@ public class GameMenus : MonoBehaviour
 	
 	public static float NormalizeData(float x, float a, float b, float c, float d)
 	{
-		float num = (d - c) * (x - a) / (b - a) + c;
-		if (!(num >= c))
+		float value = (d - c) * (x - a) / (b - a) + c;
+		if (!(value >= c))
 		{
-			num = c;
+			value = c;
 		}
-		if (!(num <= d))
+		if (!(value <= d))
 		{
-			num = d;
+			value = d;
 		}
-		return num;
+		return value;
 	}
 	
 	public virtual void DrawScore()
 	{
 		Debug.Log("DrawScore");
-		float num;
+		float barX;
 		if (Game.numPlayers == 1)
 		{
 			if (Game.guiTimer.backgroundTex != null)
@@ -1438,10 +1437,10 @@ public class GameMenus : MonoBehaviour
 			}
 			Game.guiTimer.max = 75f;
 			Game.guiTimer.currentTime = Game.p1Time;
-			num = NormalizeData(Game.guiTimer.currentTime, Game.guiTimer.min, Game.guiTimer.max, target[92].x - (float)315 * resx, target[92].x);
+			barX = NormalizeData(Game.guiTimer.currentTime, Game.guiTimer.min, Game.guiTimer.max, target[92].x - (float)315 * resx, target[92].x);
 			if (Game.guiTimer.foregroundTex != null)
 			{
-				GUI.DrawTexture(new Rect(num, target[92].y, target[92].width, target[92].height), Game.guiTimer.foregroundTex);
+				GUI.DrawTexture(new Rect(barX, target[92].y, target[92].width, target[92].height), Game.guiTimer.foregroundTex);
 			}
 			if (menuTexture != null)
 			{
@@ -1510,10 +1509,10 @@ public class GameMenus : MonoBehaviour
 		}
 		Game.guiTimer.max = 75f;
 		Game.guiTimer.currentTime = Game.p1Time;
-		num = NormalizeData(Game.guiTimer.currentTime, Game.guiTimer.min, Game.guiTimer.max, target[93].x - (float)315 * resx, target[93].x);
+		barX = NormalizeData(Game.guiTimer.currentTime, Game.guiTimer.min, Game.guiTimer.max, target[93].x - (float)315 * resx, target[93].x);
 		if (Game.guiTimer.foregroundTex != null)
 		{
-			GUI.DrawTexture(new Rect(num, target[93].y, target[93].width, target[93].height), Game.guiTimer.foregroundTex);
+			GUI.DrawTexture(new Rect(barX, target[93].y, target[93].width, target[93].height), Game.guiTimer.foregroundTex);
 		}
 		if (Game.guiTimer.backgroundTex != null)
 		{
@@ -1521,10 +1520,10 @@ public class GameMenus : MonoBehaviour
 		}
 		Game.guiTimer.max = 75f;
 		Game.guiTimer.currentTime = Game.p2Time;
-		num = NormalizeData(Game.guiTimer.currentTime, Game.guiTimer.min, Game.guiTimer.max, target[94].x - (float)315 * resx, target[94].x);
+		barX = NormalizeData(Game.guiTimer.currentTime, Game.guiTimer.min, Game.guiTimer.max, target[94].x - (float)315 * resx, target[94].x);
 		if (Game.guiTimer.foregroundTex != null)
 		{
-			GUI.DrawTexture(new Rect(num, target[94].y, target[94].width, target[94].height), Game.guiTimer.foregroundTex);
+			GUI.DrawTexture(new Rect(barX, target[94].y, target[94].width, target[94].height), Game.guiTimer.foregroundTex);
 		}
 		if (menuTexture != null)
 		{
@@ -1837,61 +1836,61 @@ public class GameMenus : MonoBehaviour
 	
 	public virtual void Save()
 	{
-		string text = string.Empty;
+		string value = string.Empty;
 		PlayerPrefs.SetInt("activeUser", userPos);
 		PlayerPrefs.SetInt("photoCode", photoCode);
-		int num = default(int);
-		num = 0;
-		while (num < gm.users.Length)
+		int i = default(int);
+		i = 0;
+		while (i < gm.users.Length)
 		{
-			PlayerPrefs.SetString(RuntimeServices.op_Addition("name", num), gm.users[num].username);
-			if (gm.users[num].age1)
+			PlayerPrefs.SetString(RuntimeServices.op_Addition("name", i), gm.users[i].username);
+			if (gm.users[i].age1)
 			{
-				text = "age1";
+				value = "age1";
 			}
 			else
 			{
-				text = "age2";
+				value = "age2";
 			}
-			PlayerPrefs.SetString(RuntimeServices.op_Addition("age", num), text);
-			PlayerPrefs.SetInt(RuntimeServices.op_Addition("avatarID", num), gm.users[num].avatarID);
-			PlayerPrefs.SetInt(RuntimeServices.op_Addition("frame", num), gm.users[num].frame);
-			if (gm.users[num].avatar != string.Empty)
+			PlayerPrefs.SetString(RuntimeServices.op_Addition("age", i), value);
+			PlayerPrefs.SetInt(RuntimeServices.op_Addition("avatarID", i), gm.users[i].avatarID);
+			PlayerPrefs.SetInt(RuntimeServices.op_Addition("frame", i), gm.users[i].frame);
+			if (gm.users[i].avatar != string.Empty)
 			{
-				text = gm.users[num].avatar;
-				PlayerPrefs.SetString(RuntimeServices.op_Addition("avatar", num), text);
+				value = gm.users[i].avatar;
+				PlayerPrefs.SetString(RuntimeServices.op_Addition("avatar", i), value);
 			}
 			else
 			{
-				PlayerPrefs.SetString(RuntimeServices.op_Addition("avatar", num), string.Empty);
+				PlayerPrefs.SetString(RuntimeServices.op_Addition("avatar", i), string.Empty);
 			}
 			PlayerPrefs.SetInt("numUsers", gm.users.Length);
-			num++;
+			i++;
 		}
 	}
 	
 	public virtual void Load()
 	{
-		int num = default(int);
-		string text2 = string.Empty;
-		string text3 = string.Empty;
-		string text4 = string.Empty;
-		string text5 = string.Empty;
-		string text6 = string.Empty;
+		int i = default(int);
+		string nameKey = string.Empty;
+		string ageKey = string.Empty;
+		string avatarIdKey = string.Empty;
+		string avatarKey = string.Empty;
+		string frameKey = string.Empty;
 		if (total != 0)
 		{
-			num = 0;
-			while (num < total)
+			i = 0;
+			while (i < total)
 			{
-				text2 = RuntimeServices.op_Addition("name", num);
-				text3 = RuntimeServices.op_Addition("age", num);
-				text4 = RuntimeServices.op_Addition("avatarID", num);
-				text5 = RuntimeServices.op_Addition("avatar", num);
-				text6 = RuntimeServices.op_Addition("frame", num);
+				nameKey = RuntimeServices.op_Addition("name", i);
+				ageKey = RuntimeServices.op_Addition("age", i);
+				avatarIdKey = RuntimeServices.op_Addition("avatarID", i);
+				avatarKey = RuntimeServices.op_Addition("avatar", i);
+				frameKey = RuntimeServices.op_Addition("frame", i);
 				UserInfo userInfo = null;
 				userInfo = new UserInfo();
-				userInfo.username = PlayerPrefs.GetString(text2);
-				if (PlayerPrefs.GetString(text3) == "age1")
+				userInfo.username = PlayerPrefs.GetString(nameKey);
+				if (PlayerPrefs.GetString(ageKey) == "age1")
 				{
 					userInfo.age1 = true;
 					userInfo.age2 = false;
@@ -1901,15 +1900,15 @@ public class GameMenus : MonoBehaviour
 					userInfo.age1 = false;
 					userInfo.age2 = true;
 				}
-				userInfo.avatarID = PlayerPrefs.GetInt(text4);
-				userInfo.avatar = PlayerPrefs.GetString(text5);
-				userInfo.frame = PlayerPrefs.GetInt(text6);
+				userInfo.avatarID = PlayerPrefs.GetInt(avatarIdKey);
+				userInfo.avatar = PlayerPrefs.GetString(avatarKey);
+				userInfo.frame = PlayerPrefs.GetInt(frameKey);
 				if (userInfo.avatar != string.Empty)
 				{
 					userInfo.photo = EtceteraAndroid.textureFromFileAtPath(userInfo.avatar);
 				}
-				gm.users[num] = userInfo;
-				num++;
+				gm.users[i] = userInfo;
+				i++;
 			}
 		}
 	}
