@@ -21,6 +21,10 @@ public class StartupTests : GameTest
         StartIn("ru_RU.UTF-8");
         Assert.Equal("ru", i18n.lang);
         Assert.False(i18n.islatin);
+        // Croatian is no SystemLanguage member: English, as for any language without a table.
+        StartIn("hr_HR.UTF-8");
+        Assert.Equal("en", i18n.lang);
+        Assert.Equal("Download", i18n.getString("download_button1"));
         StartIn("C");
         Assert.Equal("en", i18n.lang);
         Assert.Equal("ENTER", i18n.getString("intro_enter"));

@@ -73,8 +73,9 @@ public class i18n : MonoBehaviour{
 		// Android can report a variant such as "Norwegian Bokmål". It is collapsed to the plain
 		// enum name so Enum.Parse can match it.
 		if(systemLanguage.Contains("Norwegian")) systemLanguage = "Norwegian";
-		// Enum.Parse throws if the English display name is not a SystemLanguage member.
-		systemLang = (SystemLanguage)System.Enum.Parse(typeof(SystemLanguage), systemLanguage );
+		// An English display name that is no SystemLanguage member, such as "Croatian", gives
+		// Unknown, which Start turns into "en".
+		if (!System.Enum.TryParse(systemLanguage, out systemLang)) systemLang = SystemLanguage.Unknown;
 		return systemLang;
 	}
 	public static string getString(string code){
