@@ -166,6 +166,15 @@ public class LearningTests : GameTest
             Assert.True(learning.GetComponent<AudioSource>().isPlaying);
             Tap(learning.pauseTarget);
             Assert.False(learning.GetComponent<AudioSource>().isPlaying);
+            // Play during a second take stops it and plays the new take, not the cached first one.
+            var first = learning.letteraudio;
+            Tap(learning.micTarget);
+            Do("frames 30");
+            Tap(learning.playTarget);
+            Do("frames 40");
+            Assert.NotSame(first, learning.letteraudio);
+            Assert.Same(learning.letteraudio, learning.GetComponent<AudioSource>().clip);
+            Assert.True(learning.GetComponent<AudioSource>().isPlaying);
         }
         finally { Popup.fullVersion = globalconf.fullVersion = false; }
     }

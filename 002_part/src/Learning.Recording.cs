@@ -101,10 +101,9 @@ public partial class Learning : MonoBehaviour {
     {
         if (rec)
         {
-            // The stop coroutine is started but not awaited, so this method goes on at once.
-            // letteraudio may still hold the previous clip while the new file is being moved and
-            // reloaded.
-            StartCoroutine(stopRec()); 
+            // The stop coroutine is awaited, so the new take is moved and reloaded into
+            // letteraudio before it is played.
+            yield return StartCoroutine(stopRec()); 
         }
         String filename = null;
         WWW www = null;
