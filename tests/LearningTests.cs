@@ -1,5 +1,6 @@
 // Learning: letter tracing (games 1-2), the voice recorded per letter, the quizzes (games 3-4), the free-letter limit.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -101,6 +102,16 @@ public class LearningTests : GameTest
         for (int q = 0; q < 5; q++) Tap(learning.numberQuestion.answers.First(a => a.correct == (q != 2)).tapRect);
         Assert.Equal(new[] { "win", "win", "lose", "win", "win" }, learning.GUIslots.Select(s => s.texture.name.Split("candy_")[1][..^4]));
         Assert.EndsWith("Animation2/01.png", learning.backgroundGUITexture.texture.name);
+        // After wrong answers too the choices are shuffled: the right count does not stay in one place.
+        Open(3, 5);
+        UnityEngine.Random.InitState(1);
+        var places = new List<Rect>();
+        for (int q = 0; q < 4; q++)
+        {
+            Tap(learning.numberQuestion.answers.First(a => !a.correct).tapRect);
+            places.Add(learning.numberQuestion.answers.First(a => a.correct).tapRect);
+        }
+        Assert.True(places.Distinct().Count() > 1);
 
         // Shapes (under 5): three right and two wrong win.
         Open(3, 3);

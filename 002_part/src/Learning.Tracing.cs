@@ -133,8 +133,8 @@ public partial class Learning : MonoBehaviour
                                 }
                                 numberQuestion.answers[2].answer ="" + r2;
                                 numberQuestion.answers[2].correct = false;
-                                // The shuffle happens in place and only on this branch. After a
-                                // wrong answer, the correct choice stays in slot 0.
+                                // The shuffle happens in place, after a right and after a wrong
+                                // answer alike.
                                 numberQuestion.answers = (Answer[])RandomizeArray(numberQuestion. answers);
                             }
 
@@ -195,6 +195,7 @@ public partial class Learning : MonoBehaviour
                                 }
                                 numberQuestion.answers[2].answer = "" + r2;
                                 numberQuestion.answers[2].correct = false;
+                                numberQuestion.answers = (Answer[])RandomizeArray(numberQuestion.answers);
                             }
                             break;
                         }
