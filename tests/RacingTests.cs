@@ -86,9 +86,16 @@ public class RacingTests : GameTest
         OnePlayer("click 875 340");
         Do("drag 580 777 700 777");
         var speeds = new List<float>();
-        for (int i = 0; i < 3000 && GamePlay.currentLap < 1; i++) { Engine.Step(); speeds.Add(GamePlay.carSpeed); }
+        var aiShares = new List<double>();   // the AI's speed against its waypoint's speed
+        for (int i = 0; i < 3000 && GamePlay.currentLap < 1; i++)
+        {
+            Engine.Step();
+            speeds.Add(GamePlay.carSpeed);
+            aiShares.Add(Math.Round(GamePlay.carAISpeed / (GamePlay.AISpeed[GamePlay.currentAIPoint] * GamePlay.speedMultiplier * GamePlay.deltaTime), 3));
+        }
         Assert.Equal(2, speeds.Distinct().Count(v => v > 0));
         Assert.Equal(speeds.Max() / 2, speeds.Where(v => v > 0).Min(), 3);
+        Assert.Equal(new[] { 0.5, 1 }, aiShares.Where(v => v > 0).Distinct().OrderBy(v => v));
         // A slower second lap: the slider goes to 0 for a while. Its time still starts again at the line.
         Do("drag 700 777 580 777");
         Do("frames 150");

@@ -664,9 +664,9 @@ public class GamePlay : MonoBehaviour
 					if (color.a < 0.95f ) 
 					{
 						if(color.a < 0.7f)
-							carAISpeed *= 0.5f * speedMultiplier * deltaTime;
+							carAISpeed *= 0.5f;
 						else 
-							carAISpeed *= 0.5f * speedMultiplier * deltaTime;
+							carAISpeed *= 0.5f;
 					}
 
 			float angleRad = carAIAngle * Mathf.Deg2Rad;
