@@ -132,6 +132,16 @@ public class LearningTests : GameTest
         }
         Assert.All(learning.GUIslots, s => Assert.EndsWith("candy_win.png", s.texture.name));
         Assert.EndsWith("Animation/01.png", learning.backgroundGUITexture.texture.name);
+
+        // A group of ten: the tenth sticker is not laid in the ninth's box, in either group.
+        foreach (var (field, place) in new (string, Action<int>)[] { ("guiInstances", learning.PlaceStickerTextures2), ("guiInstances2", learning.PlaceStickerTextures3) })
+        {
+            var ten = Enumerable.Range(0, 10).Select(i => new GameObject("sticker").AddComponent<GUITexture>()).ToArray();
+            typeof(Learning).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(learning, ten);
+            place(10);
+            Rect ninth = ten[8].pixelInset, tenth = ten[9].pixelInset;
+            Assert.True(Math.Abs(tenth.x - ninth.x) > 50 || Math.Abs(tenth.y - ninth.y) > 50, tenth + " " + ninth);
+        }
     }
 
     [Fact]

@@ -361,8 +361,8 @@ public partial class Learning : MonoBehaviour {
             guiInstances2[6].pixelInset = new Rect(UnityEngine.Random.Range(925f*resx, 980f*resx), UnityEngine.Random.Range(-500f, -475)*resy, 186 * resx, 108 * resy);
             guiInstances2[7].pixelInset = new Rect(UnityEngine.Random.Range(925f*resx, 980f*resx), UnityEngine.Random.Range(-425f, -375)*resy, 186 * resx, 108 * resy);
             guiInstances2[8].pixelInset = new Rect(UnityEngine.Random.Range(925f*resx, 980f*resx), UnityEngine.Random.Range(-325f, -300)*resy, 186 * resx, 108 * resy);
-            // This sticker gets the same ranges as the previous one, so the two can overlap.
-            guiInstances2[9].pixelInset = new Rect(UnityEngine.Random.Range(925f*resx, 980f*resx), UnityEngine.Random.Range(-325f, -300)*resy, 186 * resx, 108 * resy);
+            // The tenth sticker gets a row of its own above the grid, in the middle column.
+            guiInstances2[9].pixelInset = new Rect(UnityEngine.Random.Range(825f*resx, 875f*resx), UnityEngine.Random.Range(-250f, -225)*resy, 186 * resx, 108 * resy);
             break;
         }
     }

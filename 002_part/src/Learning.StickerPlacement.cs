@@ -359,9 +359,8 @@ public partial class Learning : MonoBehaviour
 			                                                                                                                                          
 			guiInstances[8].pixelInset       = new Rect( Random.Range( 350.0f, 400.0f ) * resx, Random.Range( -550.0f, -500.0f ) * resy, 186 * resx, 108 * resy );
 			
-			// The tenth sticker reuses the upper right slot's x and y boxes, the same boxes given
-			// to index 8.
-			guiInstances[9].pixelInset       = new Rect( Random.Range( 350.0f, 400.0f ) * resx, Random.Range( -550.0f, -500.0f ) * resy, 186 * resx, 108 * resy );
+			// The tenth sticker gets a row of its own above the grid, in the middle column.
+			guiInstances[9].pixelInset       = new Rect( Random.Range( 225.0f, 275.0f ) * resx, Random.Range( -450.0f, -425.0f ) * resy, 186 * resx, 108 * resy );
 			break;
 		}
 		
