@@ -17,7 +17,8 @@ public abstract class GameTest : IDisposable
     static readonly (FieldInfo field, object value)[] launch = typeof(i18n).Assembly.GetTypes().Where(t => !t.IsGenericTypeDefinition)
         .SelectMany(t => { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(t.TypeHandle); return t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly); })
         .Where(f => !f.IsLiteral && !f.IsInitOnly).Select(f => (f, f.GetValue(null))).ToArray();
-    protected GameTest()
+    protected GameTest() { Relaunch(); }
+    protected static void Relaunch()
     {
         foreach (var (f, v) in launch)   // a collection empty at launch starts empty again
             f.SetValue(null, v is System.Collections.ICollection c && c.Count == 0 && !(v is Array) ? Activator.CreateInstance(v.GetType()) : v);

@@ -11,10 +11,11 @@ public class LearningTests : GameTest
 {
     Learning learning;
 
-    // Starts the game (English), then does what the menu's OnLoadLearning does: loads "Learning" and sends StartScene(game).
-    void Open(int game, int age, string data = null)
+    // Starts the game afresh (English unless told), then does what the menu's OnLoadLearning does: loads "Learning" and sends StartScene(game).
+    void Open(int game, int age, string data = null, string lang = "en_US.UTF-8")
     {
-        Language("en_US.UTF-8");
+        Relaunch();
+        Language(lang);
         Program.Start(data ?? Data, Res);
         Downloaded();
         Engine.Run(2);
@@ -92,6 +93,35 @@ public class LearningTests : GameTest
         // Seven of cursive a's nine points, then the finger lifts short of the eighth: back one point.
         Stroke(366, 600, 450, 540, 500, 600, 605, 530, 610, 420, 467, 470, 500, 600);
         Assert.Equal(5, learning.step);
+    }
+
+    [Fact]
+    public void EveryStrokeRunsToItsLastPointAndCyrillicLettersHaveTheirOwnShapes()
+    {
+        try
+        {
+            // n's arch, P's bowl and Æ's stem: lifted short of their last point, the trace rolls back one point.
+            foreach (var (lang, lowerCase, letter, strokes) in new[] {
+                ("en_US.UTF-8", true, 13, new[] { new float[] { 405, 290, 405, 520 }, new float[] { 405, 350, 533, 293 } }),
+                ("en_US.UTF-8", false, 15, new[] { new float[] { 360, 250, 360, 585 }, new float[] { 360, 250, 630, 275, 655, 330, 630, 390 } }),
+                ("da_DK.UTF-8", false, 26, new[] { new float[] { 540, 290, 360, 540 }, new float[] { 540, 290 } }) })
+            {
+                Open(1, 3, null, lang);
+                GoogleIABManager.RaisePurchaseSucceeded(new GooglePurchase { productId = Popup.productID });
+                if (lowerCase) Tap(learning.switchCaseTarget);
+                for (int i = 0; i < letter; i++) Tap(learning.rightTarget);
+                Assert.Equal(letter, learning.currentLetter);
+                Stroke(strokes[0]);
+                int before = learning.step;
+                Stroke(strokes[1]);
+                Assert.Equal(before + strokes[1].Length / 2 - 1, learning.step);
+            }
+            // Д and Ж are not traced along E and H.
+            Open(1, 3, null, "ru_RU.UTF-8");
+            Assert.NotEqual(Learning.letterPaths["E"].Select(p => (p.px, p.py)), learning.letters[4].points.Select(p => (p.px, p.py)));
+            Assert.NotEqual(Learning.letterPaths["H"].Select(p => (p.px, p.py)), learning.letters[7].points.Select(p => (p.px, p.py)));
+        }
+        finally { Popup.fullVersion = globalconf.fullVersion = false; }
     }
 
     [Fact]

@@ -334,7 +334,7 @@ public partial class Learning : MonoBehaviour
             new Point(405, 520, true), 
             new Point(405, 350, true, true), 
             new Point(533, 293, true), 
-            new Point(608, 520, true, true)
+            new Point(608, 520, true)
         };
 
         // The oval is traced through its four extreme points and closes near its start. It ends at
@@ -367,7 +367,7 @@ public partial class Learning : MonoBehaviour
             new Point(630, 275, false), 
             new Point(655, 330, true), 
             new Point(630, 390, false), 
-            new Point(360, 420, true, true)
+            new Point(360, 420, true)
         };
 
         // The bowl starts just below the stem top at y 300 and returns to the stem at y 415. The
@@ -635,16 +635,19 @@ public partial class Learning : MonoBehaviour
             new Point(615, 225, true)
         };
 
-        // CYRILLIC LETTER DE
+        // CYRILLIC LETTER DE: the left leg, the top bar and right stem, then the base with both
+        // feet, which reach below it as Ц's does.
         letterPaths["Д"] = new Point[]
         {
-            new Point(390, 260, true), 
-            new Point(390, 585, true), 
-            new Point(640, 585, true),
-            new Point(390, 260, true, true), 
-            new Point(640, 260, true),
-            new Point(390, 425, true, true), 
-            new Point(550, 425, true)
+            new Point(430, 220, true), 
+            new Point(380, 545, true), 
+            new Point(430, 220, true, true), 
+            new Point(610, 220, true),
+            new Point(610, 545, true),
+            new Point(340, 605, true, true), 
+            new Point(340, 545, true),
+            new Point(660, 545, true),
+            new Point(660, 605, true)
         };
 
         // CYRILLIC LETTER E
@@ -677,15 +680,18 @@ public partial class Learning : MonoBehaviour
             new Point(585, 200, true)
         };
 
-        // CYRILLIC LETTER ZHE
+        // CYRILLIC LETTER ZHE: the middle stem, then each side's two arms, which meet on the
+        // stem at y 415.
         letterPaths["Ж"] = new Point[]
         {
-            new Point(355, 250, true), 
-            new Point(355, 585, true), 
-            new Point(665, 250, true, true), 
-            new Point(665, 585, true), 
-            new Point(355, 415, true, true), 
-            new Point(665, 415, true)
+            new Point(510, 220, true), 
+            new Point(510, 610, true), 
+            new Point(340, 220, true, true), 
+            new Point(510, 415, true), 
+            new Point(340, 610, true), 
+            new Point(680, 220, true, true), 
+            new Point(510, 415, true), 
+            new Point(680, 610, true)
         };
 
         // CYRILLIC LETTER ZE
@@ -1307,7 +1313,7 @@ public partial class Learning : MonoBehaviour
             new Point(540, 290, true), 
             new Point(360, 540, true),
             new Point(540, 290, true, true), 
-            new Point(525, 535, true, true), 
+            new Point(525, 535, true), 
             new Point(405, 475, true, true), 
             new Point(540, 475, true),
             new Point(540, 290, true, true), 
