@@ -21,6 +21,9 @@ public class StartupTests : GameTest
         StartIn("ru_RU.UTF-8");
         Assert.Equal("ru", i18n.lang);
         Assert.False(i18n.islatin);
+        StartIn("sv_SE.UTF-8");
+        Assert.Equal("Support:\napp@stylus-maker.example", i18n.getString("credits_contact"));
+        Assert.Equal("Tupp", i18n.getString("scratch_rooster"));
         // Croatian is no SystemLanguage member: English, as for any language without a table.
         StartIn("hr_HR.UTF-8");
         Assert.Equal("en", i18n.lang);

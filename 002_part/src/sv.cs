@@ -429,7 +429,7 @@ public virtual void Main ()
 	
 	Localization.langs["scratch_octopus"]=" Bläckfisk ";
 	Localization.langs["scratch_penguin"]="Pingvin";
-	Localization.langs["scratch_rooster"]="Råtta";
+	Localization.langs["scratch_rooster"]="Tupp";
 	Localization.langs["scratch_boat"]="Båt";
 	Localization.langs["scratch_snake"]="Orm";
 	Localization.langs["scratch_turtle"]=" Sköldpadda ";
@@ -455,7 +455,7 @@ public virtual void Main ()
 	//credits
 	Localization.langs["credits_title"]="Medverkande:";
 	// "\n" here is a line break inside the support label.
-	Localization.langs["credits_contact"]="Support:\nnapp@stylus-maker.example";
+	Localization.langs["credits_contact"]="Support:\napp@stylus-maker.example";
 	// This long credits text is a single string. Paragraph breaks come from the "\n\n" pairs
 	// inside it.
 	Localization.langs["credits_text"]="Dr Eva Lind, pedagog och expert på lärande redan i tidiga år, hjälpte till att välja ut det innehåll som finns i denna app för att säkerställa att det är lämpligt för barnen och anpassat efter ålder och förmåga. Bilderna för färgläggning, symbolerna och tekniken för att skriva bokstäver är alla anpassade för förskolebarn. Spelen stimulerar barnens förmåga till öga-hand-koordination och skärper uppmärkshetsspannet. Produkten är utformad för att träna motorisk förmåga samt locka fram kreativitet och fantasi.\n\nAtt titta på TV är i princip passiviserande för barn. Att i stället använda en surfplatta innebär ett aktivt agerande från barnens sida, kort sagt maximalt samspel mellan barn och leksak. Denna samverkan är mer direkt än vad den någonsin kan bli om barnet i stället använder en dator (där man måste gå via musen eller tangentbordet), och du kan själv avgöra vad barnet kommer åt i belsarel, baserat på ålder och förmåga. Att använda surfplattan innebär alltid en form av lärande, även om barnet bara tillämpar ”trial and error”-metoden. Det beror på att allt man gör tydligt visar exempel på orsak och verkan.\n\nSjälvklart är det så att verkligt lärande förutsätter att det finns en närvarande vuxen som håller ordning på vilket innehåll barnet får se och använda, hur länge barnet får använda enheten och naturligtvis hjälpa till och förklara när man börja använda belsarel.";
