@@ -46,10 +46,11 @@ public class LoadingScreen : MonoBehaviour
 	 
 	 
 	/// <summary>
-	/// This overload skips the NoInstance check.
+	/// Like Load( int ), this overload does nothing but log an error when no loading screen exists.
 	/// </summary>
 	public static void Load( string name )
 	{
+		if( NoInstance() ) return;
 		instance.guiTexture.enabled = true;
 		Application.LoadLevel( name );
 	}
