@@ -71,7 +71,7 @@ public class i18n : MonoBehaviour{
 		string systemLanguage = defaultLocale.Call<string>("getDisplayLanguage",usLocale);
 		SystemLanguage systemLang;
 		// Android can report a variant such as "Norwegian Bokmål". It is collapsed to the plain
-		// enum name so Enum.Parse can match it.
+		// enum name so Enum.TryParse can match it.
 		if(systemLanguage.Contains("Norwegian")) systemLanguage = "Norwegian";
 		// An English display name that is no SystemLanguage member, such as "Croatian", gives
 		// Unknown, which Start turns into "en".
